@@ -129,10 +129,10 @@ namespace semantics
 
 			// serialize RDF
 			PrettyRdfXmlWriter writer = new PrettyRdfXmlWriter ();
-			Console.WriteLine (parentDir + Path.DirectorySeparatorChar + base_name + ".rdf");
+			Console.WriteLine (Path.Combine (parentDir, base_name + ".rdf"));
 			// The output goes beside the input and replaces it, so "day1.json" is written as
 			// "day1.rdf".
-			writer.Save (g, parentDir + Path.DirectorySeparatorChar + base_name + ".rdf");
+			writer.Save (g, Path.Combine (parentDir, base_name + ".rdf"));
 		}
 	}
 }

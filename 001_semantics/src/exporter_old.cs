@@ -134,10 +134,10 @@ namespace semantics
 
             // Output to a file
             var writer = new PrettyRdfXmlWriter();
-            Console.WriteLine( outputPath + System.IO.Path.DirectorySeparatorChar + outputFileName + ".rdf" );
+            Console.WriteLine( System.IO.Path.Combine(outputPath, outputFileName + ".rdf") );
             // The output reuses the input's folder and name with ".rdf", so an existing export of
             // the same input is replaced.
-            writer.Save(g, outputPath + System.IO.Path.DirectorySeparatorChar + outputFileName + ".rdf");
+            writer.Save(g, System.IO.Path.Combine(outputPath, outputFileName + ".rdf"));
 
         }
     }
