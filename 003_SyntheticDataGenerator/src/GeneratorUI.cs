@@ -250,16 +250,16 @@ namespace SyntheticDataGenerator
                     // All three database files must exist. The working copy is made from
                     // myDB.sqlite, and the other two are the sources behind the restore-default
                     // and load-empty choices.
-                    if (File.Exists(@"myInitialDB\myDB.sqlite") && File.Exists(@"myInitialDB\myDB_default.sqlite") && File.Exists(@"myInitialDB\myDB_empty.sqlite"))
+                    if (File.Exists(Path.Combine("myInitialDB", "myDB.sqlite")) && File.Exists(Path.Combine("myInitialDB", "myDB_default.sqlite")) && File.Exists(Path.Combine("myInitialDB", "myDB_empty.sqlite")))
                     {
                         // The presence of every listed library is checked by name only. A file
                         // that exists but is damaged or of the wrong build still passes.
-                        if (File.Exists("avcodec-53.dll") && File.Exists("avformat-53.dll") && File.Exists("avutil-51.dll") && File.Exists("Awesomium.Core.dll") && File.Exists("awesomium.dll") && File.Exists("Awesomium.Windows.Forms.dll") && File.Exists("Devart.Data.dll") && File.Exists("Devart.Data.SQLite.dll") && File.Exists("dotNetRDF.dll") && File.Exists("HtmlAgilityPack.dll") && File.Exists("icudt.dll") && File.Exists("libEGL.dll") && File.Exists("libGLESv2.dll") && File.Exists("Newtonsoft.Json.dll") && File.Exists("semantics.dll") && File.Exists("sqlite3.dll") && File.Exists("VDS.Common.dll") && File.Exists("xinput9_1_0.dll"))
+                        if (File.Exists("avcodec-53.dll") && File.Exists("avformat-53.dll") && File.Exists("avutil-51.dll") && File.Exists("Awesomium.Core.dll") && File.Exists("awesomium.dll") && File.Exists("Awesomium.Windows.Forms.dll") && File.Exists("Devart.Data.dll") && File.Exists("Devart.Data.SQLite.dll") && File.Exists("dotNetRdf.dll") && File.Exists("HtmlAgilityPack.dll") && File.Exists("icudt.dll") && File.Exists("libEGL.dll") && File.Exists("libGLESv2.dll") && File.Exists("Newtonsoft.Json.dll") && File.Exists("semantics.dll") && File.Exists("sqlite3.dll") && File.Exists("VDS.Common.dll") && File.Exists("xinput9_1_0.dll"))
                         {
                             // A missing timeline folder is the only check that is not fatal. It
                             // warns and falls through, so startup continues and only the timeline
                             // view is affected.
-                            if (!(Directory.Exists("timeline") && File.Exists(@"timeline\timeline.html") && File.Exists(@"timeline\js\jquery-1.9.1.min.js") && File.Exists(@"timeline\js\jquery-ui-1.10.1.custom.min.js") && File.Exists(@"timeline\js\timeline.js") && Directory.Exists(@"timeline\css")))
+                            if (!(Directory.Exists("timeline") && File.Exists(Path.Combine("timeline", "timeline.html")) && File.Exists(Path.Combine("timeline", "js", "jquery-1.9.1.min.js")) && File.Exists(Path.Combine("timeline", "js", "jquery-ui-1.10.1.custom.min.js")) && File.Exists(Path.Combine("timeline", "js", "timeline.js")) && Directory.Exists(Path.Combine("timeline", "css"))))
                             {
                                 System.Windows.Forms.MessageBox.Show("Some important files from Timeline not found.\nThe software will work properly apart from the Timeline feature.\nPlease download Synthetic Data Generator again\nor contact software's publisher.", 
                                                                         "Error",
@@ -299,7 +299,7 @@ namespace SyntheticDataGenerator
                             // here, and the copy in myInitialDB is never written to. File.Copy
                             // without the overwrite flag throws if the target exists, which is why
                             // the old file is deleted first.
-                            File.Copy(@"myInitialDB\myDB.sqlite", "myDB.sqlite");
+                            File.Copy(Path.Combine("myInitialDB", "myDB.sqlite"), "myDB.sqlite");
                             // The controls are created only when every check above passes. On any
                             // failed check, the message box is the only thing shown, and the
                             // form's fields stay null.
@@ -333,6 +333,15 @@ namespace SyntheticDataGenerator
                 base.Dispose(true);
                 throw;
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                DisposeComponents();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
