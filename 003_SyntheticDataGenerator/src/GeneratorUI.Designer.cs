@@ -524,8 +524,8 @@ namespace SyntheticDataGenerator
 				MessageBox.Show("Please select a JSON file to load.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			File.Delete("timeline\\event.json");
-			File.Copy(this.textBoxlblImportJsonToTimelinePath.Text, "timeline\\event.json");
+			File.Delete(Path.Combine("timeline", "event.json"));
+			File.Copy(this.textBoxlblImportJsonToTimelinePath.Text, Path.Combine("timeline", "event.json"));
 			this.webControl1.Visible = true;
 			this.webControl1.Source = new Uri("file://" + Directory.GetCurrentDirectory() + "/timeline/timeline.html");
 			this.lblTimelineTop.Text = "Observations from file: " + this.textBoxlblImportJsonToTimelinePath.Text;
