@@ -18,6 +18,7 @@ namespace Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly string _previousDirectory = Environment.CurrentDirectory;
+        private Tuple<FileDialog, string> _fileChoice;
 
         public Generator()
         {
@@ -30,6 +31,7 @@ namespace Tests
                 File.Copy(file, copy);
             }
             Environment.CurrentDirectory = Folder;
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
         }
 
         public string Folder { get; }
@@ -56,6 +58,34 @@ namespace Tests
             return Answer(answer, () => typeof(GeneratorUI).GetMethod(handler, Private).Invoke(Window, new object[] { Window, EventArgs.Empty }));
         }
 
+        /// <summary>Calls an event handler that shows a file dialog, choosing the file in it.</summary>
+        public List<string> ClickChoosingFile(string handler, string fileDialog, string file, DialogResult answer = DialogResult.OK)
+        {
+            _fileChoice = Tuple.Create(Get<FileDialog>(fileDialog), file);
+            _fileChoice.Item1.InitialDirectory = Path.GetDirectoryName(file);
+            try
+            {
+                return Click(handler, answer);
+            }
+            finally
+            {
+                _fileChoice = null;
+            }
+        }
+
+        private static object Field(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Private);
+                if (field != null)
+                {
+                    return field.GetValue(owner);
+                }
+            }
+            return null;
+        }
+
         /// <summary>Selects an item of a combo box whose items its Click handler fills.</summary>
         public List<string> Choose(string comboBox, string item)
         {
@@ -66,14 +96,24 @@ namespace Tests
         public List<string> Answer(DialogResult answer, Action action)
         {
             int first = Messages.Count;
+            bool fileChosen = false;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form != Window && !form.IsDisposed && form.Visible).ToList())
                     {
-                        FieldInfo text = box.GetType().GetField("msgbox_text", Private);
-                        Messages.Add(box.Text + ": " + text?.GetValue(box));
+                        if (_fileChoice != null && box == Field(_fileChoice.Item1, "form"))
+                        {
+                            if (!fileChosen)
+                            {
+                                fileChosen = true;
+                                ((ComboBox)Field(_fileChoice.Item1, "fileNameComboBox")).Text = _fileChoice.Item2;
+                                ((Button)Field(_fileChoice.Item1, "openSaveButton")).PerformClick();
+                            }
+                            continue;
+                        }
+                        Messages.Add(box.Text + ": " + Field(box, "msgbox_text"));
                         box.DialogResult = answer;
                     }
                 };
@@ -84,16 +124,16 @@ namespace Tests
                 }
                 catch (TargetInvocationException error)
                 {
-                    throw error.InnerException;
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error.InnerException).Throw();
                 }
             }
             return Messages.Skip(first).ToList();
         }
 
-        /// <summary>The rows of a query on the window's database, myDB.sqlite, as text.</summary>
-        public List<string> Query(string sql)
+        /// <summary>The rows of a query on a database, by default the window's, as text.</summary>
+        public List<string> Query(string sql, string database = "myDB.sqlite")
         {
-            using (SQLiteConnection connection = new SQLiteConnection("Pooling=False;Data Source=myDB.sqlite"))
+            using (SQLiteConnection connection = new SQLiteConnection("Pooling=False;Data Source=" + database))
             {
                 connection.Open();
                 using (SQLiteCommand command = new SQLiteCommand(sql, connection))

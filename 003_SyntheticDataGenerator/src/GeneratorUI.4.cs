@@ -31,7 +31,7 @@ namespace SyntheticDataGenerator
                     // The same delete-then-copy pattern is used because File.Copy will not
                     // overwrite. Here the session copy is replaced by the saved default.
                     System.IO.File.Delete("myDB.sqlite");
-                    System.IO.File.Copy("myInitialDB\\myDB.sqlite", "myDB.sqlite");
+                    System.IO.File.Copy(System.IO.Path.Combine("myInitialDB", "myDB.sqlite"), "myDB.sqlite");
                     MessageBox.Show("All changes were discarded.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     loadFirstActivityOfNewlyImportedDB();
                 }
@@ -46,7 +46,7 @@ namespace SyntheticDataGenerator
                     string fileSave = saveFileDialogOutputDatabase.FileName;
                     // The working file and the three reference files under myInitialDB may not be
                     // export targets, because exporting would delete and overwrite them.
-                    if (fileSave != (System.IO.Directory.GetCurrentDirectory() + "\\myDB.sqlite") && fileSave != (System.IO.Directory.GetCurrentDirectory() + "\\myInitialDB\\myDB.sqlite") && fileSave != (System.IO.Directory.GetCurrentDirectory() + "\\myInitialDB\\myDB_default.sqlite") && fileSave != (System.IO.Directory.GetCurrentDirectory() + "\\myInitialDB\\myDB_empty.sqlite"))
+                    if (fileSave != System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "myDB.sqlite") && fileSave != System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "myInitialDB", "myDB.sqlite") && fileSave != System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "myInitialDB", "myDB_default.sqlite") && fileSave != System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "myInitialDB", "myDB_empty.sqlite"))
                     {
                         // File.Copy without the overwrite flag throws when the target exists, so
                         // an existing target is deleted first.
@@ -86,8 +86,8 @@ namespace SyntheticDataGenerator
                 {
                     // The current working file becomes the copy that later discard operations
                     // restore from.
-                    System.IO.File.Delete("myInitialDB\\myDB.sqlite");
-                    System.IO.File.Copy("myDB.sqlite", "myInitialDB\\myDB.sqlite");
+                    System.IO.File.Delete(System.IO.Path.Combine("myInitialDB", "myDB.sqlite"));
+                    System.IO.File.Copy("myDB.sqlite", System.IO.Path.Combine("myInitialDB", "myDB.sqlite"));
                     MessageBox.Show("Default database file was successfully set.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -97,10 +97,10 @@ namespace SyntheticDataGenerator
                 {
                     // Both the working file and the saved default are reset from the shipped
                     // default file, so a later discard also gives the shipped values.
-                    System.IO.File.Delete("myInitialDB\\myDB.sqlite");
+                    System.IO.File.Delete(System.IO.Path.Combine("myInitialDB", "myDB.sqlite"));
                     System.IO.File.Delete("myDB.sqlite");
-                    System.IO.File.Copy("myInitialDB\\myDB_default.sqlite", "myInitialDB\\myDB.sqlite");
-                    System.IO.File.Copy("myInitialDB\\myDB_default.sqlite", "myDB.sqlite");
+                    System.IO.File.Copy(System.IO.Path.Combine("myInitialDB", "myDB_default.sqlite"), System.IO.Path.Combine("myInitialDB", "myDB.sqlite"));
+                    System.IO.File.Copy(System.IO.Path.Combine("myInitialDB", "myDB_default.sqlite"), "myDB.sqlite");
                     MessageBox.Show("The initial database file was successfully restored.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     loadFirstActivityOfNewlyImportedDB();
                 }
@@ -110,7 +110,7 @@ namespace SyntheticDataGenerator
                 if (MessageBox.Show("Do you wish to load an empty database?\nAll changes made to the current database will be discarded", "Attention!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     System.IO.File.Delete("myDB.sqlite");
-                    System.IO.File.Copy("myInitialDB\\myDB_empty.sqlite", "myDB.sqlite");
+                    System.IO.File.Copy(System.IO.Path.Combine("myInitialDB", "myDB_empty.sqlite"), "myDB.sqlite");
                     MessageBox.Show("Empty database was loaded.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     loadFirstActivityOfNewlyImportedDB();
                 }
@@ -130,9 +130,9 @@ namespace SyntheticDataGenerator
             {
                 tabControl1.SelectedTab = tabPageDBValues;
                 comboBoxChooseActivityToEdit.Items.Add(Convert.ToString(sqLiteReader["activityName"]));
-                comboBoxChooseActivityToEdit.SelectedIndex = 0;
                 sqLiteReader.Close();
                 sqLiteConnectionToMyDB.Close();
+                comboBoxChooseActivityToEdit.SelectedIndex = 0;
                 fillBoxesFromDatabase();
                 clearAndInitializeComponents();
                 fillSubActivitiesListView(comboBoxChooseActivityToEdit.Text);
