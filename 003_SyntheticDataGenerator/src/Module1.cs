@@ -13,7 +13,6 @@ namespace SyntheticDataGenerator
         internal static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new GeneratorUI());
         }
 
