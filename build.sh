@@ -8,6 +8,7 @@ missing=()
 command -v mono >/dev/null || missing+=(mono-devel)
 [ -e /usr/lib/mono/4.5/System.Windows.Forms.dll ] || missing+=(libmono-system-windows-forms4.0-cil)
 command -v xvfb-run >/dev/null || missing+=(xvfb)
+command -v xauth >/dev/null || missing+=(xauth)
 command -v python >/dev/null || missing+=(python-is-python3)
 ldconfig -p | grep -q 'libsqlite3.so.0 ' || missing+=(libsqlite3-0)
 if [ ${#missing[@]} -gt 0 ]; then
