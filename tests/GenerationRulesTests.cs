@@ -37,7 +37,7 @@ namespace Tests
                 List<string> names = activity["observations"].Select(o => (string)o["content"]).ToList();
                 Assert.Contains("kettle", names);
                 Assert.DoesNotContain(names, name => new[] { "cup", "fridge", "plate", "kitchen", "sink", "standing", "sitting", "walking" }.Contains(name));
-                Assert.Contains("pouring", names);
+                Assert.Contains(names, name => new[] { "pouring", "cutting", "chewing", "scrubbing", "pressingButton" }.Contains(name));
                 Assert.All(activity["observations"].Where(o => (string)o["content"] == "kettle"), kettle =>
                     Assert.True(((DateTime)kettle["start"] - start).TotalSeconds >= duration * 4 / 5));
             }

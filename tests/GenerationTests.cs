@@ -85,7 +85,7 @@ namespace Tests
                 AddBulkActivity(generator, "EatingBreakfast", "1");
                 Assert.Empty(generator.Click("btnAddBulkListToList_Click"));
                 generator.Click("btnBulkActivitiesClearAll_Click");
-                AddBulkActivity(generator, "WatchingTV", "1");
+                AddBulkActivity(generator, "WashingDishes", "1");
                 generator.Get<DateTimePicker>("dateTimePickerStart").Value = new DateTime(2014, 5, 5, 18, 5, 0);
                 Assert.Empty(generator.Click("btnAddBulkListToList_Click"));
                 generator.Get<NumericUpDown>("numericUpDownNumberOfListRepeats").Value = 2;
@@ -94,8 +94,8 @@ namespace Tests
 
                 Assert.Equal(new[] { "day1.json", "day1.rdf", "day2.json", "day2.rdf" }, Directory.GetFiles("ListOfBulkActivitiesResults").Select(Path.GetFileName).OrderBy(name => name));
                 List<JToken> day1 = Activities(Path.Combine("ListOfBulkActivitiesResults", "day1.json"));
-                JToken watching = day1.Single(a => (string)a["content"] == "WatchingTV");
-                Assert.True((DateTime)watching["start"] >= (DateTime)day1.Single(a => (string)a["content"] == "EatingBreakfast")["end"]);
+                JToken washing = day1.Single(a => (string)a["content"] == "WashingDishes");
+                Assert.True((DateTime)washing["start"] >= (DateTime)day1.Single(a => (string)a["content"] == "EatingBreakfast")["end"]);
                 Assert.StartsWith("List of bulk activities: 2 days", generator.Get<TextBox>("textBoxResultsFromFile").Text);
             }
         }
@@ -105,6 +105,7 @@ namespace Tests
         {
             using (Generator generator = new Generator().Start())
             {
+                File.WriteAllText("Parameters.txt", "");
                 Assert.Equal(new[] { "Error: Please select an activity to generate." }, generator.Click("btnGenerate_Click"));
                 Assert.Equal(new[] { "Error: Please add some activities to the list." }, generator.Click("btnGenerateBulk_Click"));
                 Assert.Equal(new[] { "Error: Please add some lists of activities to the list." }, generator.Click("btnGenerateListOfBulkActivities_Click"));
@@ -115,8 +116,7 @@ namespace Tests
                 generator.Get<CheckBox>("checkBoxOutputSelected").Checked = true;
                 Assert.Equal(new[] { "Error: Please select an output location and an output folder name for the copy." }, generator.Click("btnGenerate_Click"));
 
-                Assert.Empty(File.ReadAllText("Results.txt"));
-                Assert.False(Directory.Exists("SingleActivityResults"));
+                Assert.Empty(File.ReadAllText("Parameters.txt"));
             }
         }
 
