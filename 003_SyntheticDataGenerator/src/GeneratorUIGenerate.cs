@@ -109,6 +109,12 @@ namespace SyntheticDataGenerator
 			return this.checkOutputFolder();
 		}
 
+		/// <summary>The folder that "Create copy" copies the output into: "Output location" / "Output folder name".</summary>
+		private string outputCopyFolder()
+		{
+			return Path.Combine(this.txtBoxSelectedOutputPath.Text, this.textBoxOutputFileName.Text);
+		}
+
 		private bool checkOutputFolder()
 		{
 			if (this.checkBoxOutputSelected.Checked && (this.txtBoxSelectedOutputPath.Text == "" || this.textBoxOutputFileName.Text == ""))
@@ -165,7 +171,7 @@ namespace SyntheticDataGenerator
 			lblViewResultsFolder.Visible = true;
 			if (this.checkBoxOutputSelected.Checked)
 			{
-				string copyFolder = Path.Combine(this.txtBoxSelectedOutputPath.Text, this.textBoxOutputFileName.Text);
+				string copyFolder = this.outputCopyFolder();
 				Directory.CreateDirectory(copyFolder);
 				foreach (string file in Directory.GetFiles(resultsFolder))
 				{
@@ -200,7 +206,7 @@ namespace SyntheticDataGenerator
 
 		private void lblViewExtraOutputFolder_Click(object sender, EventArgs e)
 		{
-			this.openFolder(Path.Combine(this.txtBoxSelectedOutputPath.Text, this.textBoxOutputFileName.Text));
+			this.openFolder(this.outputCopyFolder());
 		}
 
 		private void openFolder(string folder)
