@@ -46,6 +46,7 @@ namespace Tests
                 Assert.Equal("", Tables(generator));
                 Assert.Empty(generator.Query("SELECT * FROM activities WHERE activityName = 'Reading'"));
                 Assert.Equal(new[] { "8 0" }, generator.Query("SELECT * FROM WashingDishesSubActivityWeights WHERE activityID > 6"));
+                Assert.Equal(new[] { "8 0" }, generator.Query("SELECT * FROM emptyActivitySubActivityWeights WHERE activityID > 6"));
                 Assert.Equal(new[] { "1 0", "2 0", "3 0", "4 0", "5 0", "6 0", "8 0" }, generator.Query("SELECT * FROM CookingSubActivityWeights"));
             }
         }
@@ -78,6 +79,7 @@ namespace Tests
 
                 Assert.Empty(generator.Query("SELECT * FROM observations WHERE observationName = 'book'"));
                 Assert.Empty(generator.Query("SELECT * FROM PreparingBreakfastObservationWeights WHERE observationID = 21"));
+                Assert.Empty(generator.Query("SELECT * FROM emptyActivityObservationWeights WHERE observationID = 21"));
             }
         }
     }

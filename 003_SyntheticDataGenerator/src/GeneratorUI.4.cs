@@ -493,7 +493,8 @@ namespace SyntheticDataGenerator
                     int activityID = getActivityID(comboBoxRemoveActivity.Text);
                     // The ID is removed as a subactivity from every other listed activity. The
                     // activity being removed is skipped because its table is already dropped.
-                    // emptyActivity is not in this list, so its table is left unchanged.
+                    // emptyActivity is not in this list, so the ID is removed from its template table first.
+                    deleteSubActivityFromSubActivityWeightsTable("emptyActivity", activityID);
                     for (int i = 0; i < comboBoxRemoveActivity.Items.Count; ++i)
                     {
                         if (comboBoxRemoveActivity.Items[i].ToString() != comboBoxRemoveActivity.Text)

@@ -146,6 +146,7 @@ namespace SyntheticDataGenerator
 			}
 			int observationID = this.getObservationID(this.comboBoxRemoveObservation.Text);
 			this.fillComboBoxNewActivityInheritFrom();
+			this.comboBoxNewActivityInheritFrom.Items.Add("emptyActivity");
 			int num = 0;
 			if (0 < this.comboBoxNewActivityInheritFrom.Items.Count)
 			{
