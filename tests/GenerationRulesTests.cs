@@ -103,7 +103,7 @@ namespace Tests
         {
             using (Generator generator = new Generator().Start())
             {
-                generator.Get<NumericUpDown>("numericUpDownBulkIntervalLow").Value = -20;
+                generator.Get<NumericUpDown>("numericUpDownBulkIntervalLow").Value = 10;
                 generator.Get<NumericUpDown>("numericUpDownBulkIntervalHigh").Value = 30;
                 GenerationTests.AddBulkActivity(generator, "MakingCoffee", "1");
                 GenerationTests.AddBulkActivity(generator, "WashingDishes", "1");
@@ -117,7 +117,7 @@ namespace Tests
                     Assert.Equal(3, day.Count);
                     for (int i = 1; i < day.Count; i++)
                     {
-                        Assert.InRange(((DateTime)day[i]["start"] - (DateTime)day[i - 1]["end"]).TotalSeconds, -20, 30);
+                        Assert.InRange(((DateTime)day[i]["start"] - (DateTime)day[i - 1]["end"]).TotalSeconds, 10, 30);
                     }
                 });
             }

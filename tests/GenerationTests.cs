@@ -38,6 +38,9 @@ namespace Tests
             using (Generator generator = new Generator().Start())
             {
                 generator.Choose("comboBoxChooseActivity", "PreparingBreakfast");
+                generator.Get<CheckBox>("checkBoxOutputSelected").Checked = true;
+                generator.Get<TextBox>("txtBoxSelectedOutputPath").Text = generator.Folder;
+                generator.Get<TextBox>("textBoxOutputFileName").Text = "copy";
 
                 Assert.Empty(generator.Click("btnGenerate_Click"));
 
@@ -51,6 +54,8 @@ namespace Tests
                 Assert.StartsWith("Single activity: PreparingBreakfast\r\n", generator.Get<TextBox>("textBoxResultsFromFile").Text);
                 Assert.Equal(File.ReadAllText(json), File.ReadAllText(Path.Combine("timeline", "event.json")));
                 Assert.Equal("Observations from file: " + Path.GetFullPath(json), generator.Get<Label>("lblTimelineTop").Text);
+                Assert.Equal(new[] { "PreparingBreakfast.json", "PreparingBreakfast.rdf" }, Directory.GetFiles("copy").Select(Path.GetFileName).OrderBy(name => name));
+                Assert.Equal(File.ReadAllText(json), File.ReadAllText(Path.Combine("copy", "PreparingBreakfast.json")));
             }
         }
 
@@ -72,6 +77,7 @@ namespace Tests
                 Assert.InRange((DateTime)day2[0]["start"], new DateTime(2014, 5, 6, 18, 0, 0), new DateTime(2014, 5, 6, 18, 15, 0));
                 Assert.Contains("day2.json: ", generator.Get<TextBox>("textBoxResultsFromFile").Text);
                 string[] observations = File.ReadAllLines("Generated_Observations.txt");
+                Assert.Equal(Activities(Path.Combine("BulkActivitiesResults", "day1.json")).Concat(day2).Sum(a => a["observations"].Count()), observations.Length);
                 Assert.Equal(observations.OrderBy(line => line.Substring(0, 19)), observations);
             }
         }
@@ -133,23 +139,6 @@ namespace Tests
                 Assert.StartsWith("Error: The generation failed:\nTraceback", message);
                 Assert.Contains("no such table: WatchingTVObservationWeights", message);
                 Assert.Empty(Directory.GetFiles("SingleActivityResults"));
-            }
-        }
-
-        [Fact]
-        public void CreateCopyCopiesTheOutputIntoTheChosenFolder()
-        {
-            using (Generator generator = new Generator().Start())
-            {
-                generator.Choose("comboBoxChooseActivity", "MakingCoffee");
-                generator.Get<CheckBox>("checkBoxOutputSelected").Checked = true;
-                generator.Get<TextBox>("txtBoxSelectedOutputPath").Text = generator.Folder;
-                generator.Get<TextBox>("textBoxOutputFileName").Text = "copy";
-
-                Assert.Empty(generator.Click("btnGenerate_Click"));
-
-                Assert.Equal(new[] { "MakingCoffee.json", "MakingCoffee.rdf" }, Directory.GetFiles("copy").Select(Path.GetFileName).OrderBy(name => name));
-                Assert.Equal(File.ReadAllText(Path.Combine("SingleActivityResults", "MakingCoffee.json")), File.ReadAllText(Path.Combine("copy", "MakingCoffee.json")));
             }
         }
 

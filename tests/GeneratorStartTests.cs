@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,6 +14,8 @@ namespace Tests
             using (Generator generator = new Generator())
             {
                 File.WriteAllText("myDB.sqlite", "changes of an earlier session");
+                string[] files = { "Configuration.txt", "Parameters.txt", "Results.txt", "Generated_Observations.txt" };
+                Array.ForEach(files, File.Delete);
 
                 generator.Start();
 
@@ -20,7 +23,7 @@ namespace Tests
                 Assert.Equal(File.ReadAllBytes(Path.Combine("myInitialDB", "myDB.sqlite")), File.ReadAllBytes("myDB.sqlite"));
                 Assert.Equal(new[] { "Generate activities", "Timeline", "Add / Remove", "Database values" },
                     generator.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(page => page.Text));
-                Assert.All(new[] { "Configuration.txt", "Parameters.txt", "Results.txt", "Generated_Observations.txt" }, file => Assert.True(File.Exists(file)));
+                Assert.All(files, file => Assert.True(File.Exists(file)));
             }
         }
 
