@@ -53,6 +53,20 @@ namespace Tests
         }
 
         [Fact]
+        public void PairsEachWeightWithItsOwnObservationInAnyRowOrder()
+        {
+            using (Generator generator = new Generator().Start())
+            {
+                generator.Query("CREATE TABLE reversed AS SELECT * FROM PreparingBreakfastObservationWeights ORDER BY observationID DESC");
+                generator.Query("DELETE FROM PreparingBreakfastObservationWeights");
+                generator.Query("INSERT INTO PreparingBreakfastObservationWeights SELECT * FROM reversed");
+                generator.Choose("comboBoxChooseActivityToEdit", "PreparingBreakfast");
+
+                Assert.Equal(new[] { "cup object 20", "kettle object 30", "plate object 10", "fridge object 15", "kitchen location 90", "pouring action 40", "cutting action 40", "standing posture 80" }, Rows(generator, "listViewImportants"));
+            }
+        }
+
+        [Fact]
         public void EditsAnImportantObservation()
         {
             using (Generator generator = ViewPreparingBreakfast())
@@ -64,6 +78,8 @@ namespace Tests
                 Assert.Equal(new[] { "Error: Please select a new value in range [0 - 30]." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
                 generator.Get<NumericUpDown>("numericUpDownSetImportantWeightValue").Value = 25;
                 Assert.Equal(new[] { "Success: New observation weight was successfully set." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
+                generator.Get<RadioButton>("radioButtonSelectTimeSegment").Checked = true;
+                Assert.Equal(new[] { "Error: Please select the most probable time segment." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
 
                 generator.Get<ComboBox>("comboBoxSelectTimeSegment").SelectedItem = "3";
                 Assert.Equal(new double[] { 5, 15, 70, 5, 5 }, generator.Get<Chart>("chartTimeSegments").Series["Series1"].Points);
@@ -71,15 +87,17 @@ namespace Tests
 
                 generator.Get<NumericUpDown>("numericUpDownObservationMinimumDuration").Value = 200;
                 Assert.Equal(new[] { "Error: Cannot set a minimum duration higher than the current maximum duration." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
-                generator.Get<NumericUpDown>("numericUpDownObservationMinimumDuration").Value = 20;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+                generator.Get<NumericUpDown>("numericUpDownObservationMinimumDuration").Value = 20.5m;
                 Assert.Equal(new[] { "Success: New value for minimum duration was successfully set and submitted to database." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
                 generator.Get<NumericUpDown>("numericUpDownObservationMaximumDuration").Value = 15;
                 Assert.Equal(new[] { "Error: Cannot set a maximum duration lower than the current minimum duration." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
-                generator.Get<NumericUpDown>("numericUpDownObservationMaximumDuration").Value = 150;
+                generator.Get<NumericUpDown>("numericUpDownObservationMaximumDuration").Value = 150.5m;
                 Assert.Equal(new[] { "Success: New value for maximum duration was successfully set and submitted to database." }, generator.Click("btnSubmitImportantObservationChanges_Click"));
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 
                 Assert.Equal(new[] { "25 5 15 70 5 5 1" }, generator.Query("SELECT generateInActivity, generateInTimeSegment1, generateInTimeSegment2, generateInTimeSegment3, generateInTimeSegment4, generateInTimeSegment5, isImportant FROM PreparingBreakfastObservationWeights WHERE observationID = 2"));
-                Assert.Equal(new[] { "20 150" }, generator.Query("SELECT minObservationTime, maxObservationTime FROM observations WHERE observationName = 'kettle'"));
+                Assert.Equal(new[] { "20.5 150.5" }, generator.Query("SELECT quote(minObservationTime), quote(maxObservationTime) FROM observations WHERE observationName = 'kettle'"));
                 Assert.Equal(new[] { "(currently 20)", "(currently 150)" }, new[] { "lblMinimumObservDurationNow", "lblMaximumObservDurationNow" }.Select(label => generator.Get<Label>(label).Text));
 
                 generator.Get<RadioButton>("radioButtonMoveToNoise").Checked = true;

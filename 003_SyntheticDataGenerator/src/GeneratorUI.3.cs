@@ -250,7 +250,7 @@ namespace SyntheticDataGenerator
             int VeryTopPositionOfListView = listViewImportants.Items.Count;
 
             sqLiteMyCommand.Parameters.Clear();
-            sqLiteMyCommand.CommandText = "SELECT observationName FROM observations WHERE observationCategory = :observationCategory AND observationID IN (SELECT observationID FROM " + tableName + " WHERE isImportant = 1)";
+            sqLiteMyCommand.CommandText = "SELECT observationName FROM observations WHERE observationCategory = :observationCategory AND observationID IN (SELECT observationID FROM " + tableName + " WHERE isImportant = 1) ORDER BY observationID";
             sqLiteMyCommand.Parameters.AddWithValue("observationCategory", observationCategory);
             SQLiteDataReader myDataReader = sqLiteMyCommand.ExecuteReader();
 
@@ -267,13 +267,13 @@ namespace SyntheticDataGenerator
 
             double ImportantWeight = 0;
             sqLiteMyCommand.Parameters.Clear();
-            sqLiteMyCommand.CommandText = "SELECT generateInActivity FROM " + tableName + " WHERE isImportant = 1 AND observationID IN (SELECT observationID FROM observations WHERE observationCategory = :observationCategory)";
+            sqLiteMyCommand.CommandText = "SELECT generateInActivity FROM " + tableName + " WHERE isImportant = 1 AND observationID IN (SELECT observationID FROM observations WHERE observationCategory = :observationCategory) ORDER BY observationID";
             sqLiteMyCommand.Parameters.AddWithValue("observationCategory", observationCategory);
             SQLiteDataReader MyDbReader = sqLiteMyCommand.ExecuteReader();
 
             int HelpingVariable = VeryTopPositionOfListView + AddUpperStructureToListView;   // počátek Counteru a konce for cyklu
-            // Weights are matched to names by row position alone. This relies on both queries
-            // returning the same rows in the same order.
+            // Weights are matched to names by row position. Both queries are ordered by
+            // observationID, so they return the same observations in the same order.
             for (Counter = VeryTopPositionOfListView; Counter < HelpingVariable; Counter++)
             {
                 MyDbReader.Read();
@@ -553,7 +553,7 @@ namespace SyntheticDataGenerator
             sqLiteMyCommand.Parameters.Clear();
             // The activity itself and "emptyActivity" are excluded from the list of
             // sub-activities.
-            sqLiteMyCommand.CommandText = "SELECT activityName FROM activities WHERE activityName != :activityName AND activityID IN (SELECT activityID FROM " + subActivitityWeightsTableName + ")";
+            sqLiteMyCommand.CommandText = "SELECT activityName FROM activities WHERE activityName != :activityName AND activityID IN (SELECT activityID FROM " + subActivitityWeightsTableName + ") ORDER BY activityID";
             sqLiteMyCommand.Parameters.AddWithValue("activityName", activityName);
             sqLiteConnectionToMyDB.Open();
             SQLiteDataReader myDataReader = sqLiteMyCommand.ExecuteReader();
@@ -566,11 +566,12 @@ namespace SyntheticDataGenerator
                     { listViewSubactivities.Items.Add(Convert.ToString(myDataReader["activityName"])); }
                 } while (myDataReader.Read());
             }
+            myDataReader.Close();
 
             sqLiteMyCommand.Parameters.Clear();
             // The second query uses the same exclusions as the first. Its rows are paired with
-            // list items by position, so both must return rows in the same order.
-            sqLiteMyCommand.CommandText = "SELECT appearAsSubActivity FROM " + subActivitityWeightsTableName + " WHERE activityID IN (SELECT activityID FROM activities WHERE activityName != :activityName AND activityName != \"emptyActivity\")";
+            // list items by position, so both are ordered by activityID.
+            sqLiteMyCommand.CommandText = "SELECT appearAsSubActivity FROM " + subActivitityWeightsTableName + " WHERE activityID IN (SELECT activityID FROM activities WHERE activityName != :activityName AND activityName != \"emptyActivity\") ORDER BY activityID";
             sqLiteMyCommand.Parameters.AddWithValue("activityName", activityName);
             SQLiteDataReader DbReader = sqLiteMyCommand.ExecuteReader();
 

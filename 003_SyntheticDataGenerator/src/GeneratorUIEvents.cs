@@ -234,8 +234,7 @@ namespace SyntheticDataGenerator
 				else if (radioButtonSelectTimeSegment.Checked == tempBool)
 				{
 					// Each preset writes five segment weights that add up to 100. If the combo
-					// text matches none of the presets, the command text is not reassigned and the
-					// previous statement runs again.
+					// text matches none of the presets, nothing is written.
 					if (comboBoxSelectTimeSegment.Text == "All")
 					{
 						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 20, "
@@ -279,6 +278,11 @@ namespace SyntheticDataGenerator
 							+ "generateInTimeSegment2 = 5, generateInTimeSegment3 = 5, generateInTimeSegment4 = 15, "
 							+ "generateInTimeSegment5 = 70 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
+					else
+					{
+						MessageBox.Show("Please select the most probable time segment.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						return;
+					}
 					sqLiteMyCommand.Parameters.Clear();
 					sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 					sqLiteConnectionToMyDB.Open();
@@ -309,11 +313,11 @@ namespace SyntheticDataGenerator
 
 						sqLiteConnectionToMyDB.Open();
 						decimal temp1 = numericUpDownObservationMinimumDuration.Value;
-						// The decimal is concatenated using the current culture's formatting,
-						// unlike the weight path, which avoids separators.
-						sqLiteMyCommand.CommandText = "UPDATE observations SET minObservationTime = " + temp1
+						// The decimal is passed as a parameter, so no culture's separator reaches the SQL.
+						sqLiteMyCommand.CommandText = "UPDATE observations SET minObservationTime = :minObservationTime"
 							+ " WHERE observationName = :observationName";
 						sqLiteMyCommand.Parameters.Clear();
+						sqLiteMyCommand.Parameters.AddWithValue("minObservationTime", temp1);
 						sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 						sqLiteMyCommand.ExecuteNonQuery();
 						sqLiteConnectionToMyDB.Close();
@@ -337,9 +341,10 @@ namespace SyntheticDataGenerator
 					{
 						sqLiteConnectionToMyDB.Open();
 						decimal temp1 = numericUpDownObservationMaximumDuration.Value;
-						sqLiteMyCommand.CommandText = "UPDATE observations SET maxObservationTime = " + temp1
+						sqLiteMyCommand.CommandText = "UPDATE observations SET maxObservationTime = :maxObservationTime"
 							+ " WHERE observationName = :observationName";
 						sqLiteMyCommand.Parameters.Clear();
+						sqLiteMyCommand.Parameters.AddWithValue("maxObservationTime", temp1);
 						sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 						sqLiteMyCommand.ExecuteNonQuery();
 						sqLiteConnectionToMyDB.Close();
