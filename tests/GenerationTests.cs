@@ -67,6 +67,14 @@ namespace Tests
                 AddBulkActivity(generator, "PreparingBreakfast", "1");
                 AddBulkActivity(generator, "EatingBreakfast", "1");
                 AddBulkActivity(generator, "WashingDishes", "2");
+                string[] totals = { generator.Get<Label>("lblMinTotalBulkDurationValue").Text, generator.Get<Label>("lblMaxTotalBulkDurationValue").Text };
+                AddBulkActivity(generator, "WatchingTV", "3");
+                AddBulkActivity(generator, "MakingCoffee", "3");
+                DatabaseTabTests.Select(generator, "listViewBulkActivitiesList", "WatchingTV");
+                DatabaseTabTests.Select(generator, "listViewBulkActivitiesList", "MakingCoffee");
+                Assert.Empty(generator.Click("btnBulkActivitiesDeleteSelected_Click"));
+                Assert.Equal(new[] { "PreparingBreakfast 1", "EatingBreakfast 1", "WashingDishes 2" }, DatabaseTabTests.Rows(generator, "listViewBulkActivitiesList"));
+                Assert.Equal(totals, new[] { generator.Get<Label>("lblMinTotalBulkDurationValue").Text, generator.Get<Label>("lblMaxTotalBulkDurationValue").Text });
                 generator.Get<NumericUpDown>("numericUpDownNumberOfBulkRepeats").Value = 2;
 
                 Assert.Empty(generator.Click("btnGenerateBulk_Click"));
@@ -94,6 +102,12 @@ namespace Tests
                 AddBulkActivity(generator, "WashingDishes", "1");
                 generator.Get<DateTimePicker>("dateTimePickerStart").Value = new DateTime(2014, 5, 5, 18, 5, 0);
                 Assert.Empty(generator.Click("btnAddBulkListToList_Click"));
+                Assert.Empty(generator.Click("btnAddBulkListToList_Click"));
+                Assert.Empty(generator.Click("btnAddBulkListToList_Click"));
+                ListView lists = generator.Get<ListView>("listViewListOfLists");
+                lists.Items[1].Selected = lists.Items[2].Selected = true;
+                Assert.Empty(generator.Click("btnDeleteSelectedListFromList_Click"));
+                Assert.Equal(2, lists.Items.Count);
                 generator.Get<NumericUpDown>("numericUpDownNumberOfListRepeats").Value = 2;
 
                 Assert.Empty(generator.Click("btnGenerateListOfBulkActivities_Click"));

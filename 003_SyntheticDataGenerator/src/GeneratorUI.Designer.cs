@@ -311,6 +311,8 @@ namespace SyntheticDataGenerator
 			string text = "";
 			int num = 0;
 			int num2 = 0;
+			int removedMinDuration = 0;
+			int removedMaxDuration = 0;
 			if (0 < this.listViewBulkActivitiesList.Items.Count)
 			{
 				do
@@ -318,10 +320,15 @@ namespace SyntheticDataGenerator
 					if (this.listViewBulkActivitiesList.Items[num2].Selected == flag)
 					{
 						text = this.listViewBulkActivitiesList.Items[num2].SubItems[0].Text;
+						removedMinDuration += this.getActivityMinDuration(text);
+						removedMaxDuration += this.getActivityMaxDuration(text);
 						this.listViewBulkActivitiesList.Items[num2].Remove();
-						num = 1;
+						num++;
 					}
-					num2++;
+					else
+					{
+						num2++;
+					}
 				}
 				while (num2 < this.listViewBulkActivitiesList.Items.Count);
 			}
@@ -335,9 +342,9 @@ namespace SyntheticDataGenerator
 			if (this.listViewBulkActivitiesList.Items.Count != 0)
 			{
 				decimal value2 = this.numericUpDownBulkIntervalLow.Value;
-				num3 = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) - this.getActivityMinDuration(text) - Convert.ToInt32(value2);
+				num3 = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) - removedMinDuration - num * Convert.ToInt32(value2);
 				decimal value3 = this.numericUpDownBulkIntervalHigh.Value;
-				num4 = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) - this.getActivityMaxDuration(text) - Convert.ToInt32(value3);
+				num4 = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) - removedMaxDuration - num * Convert.ToInt32(value3);
 			}
 			this.lblMinTotalBulkDurationValue.Text = Convert.ToString(num3);
 			this.lblMaxTotalBulkDurationValue.Text = Convert.ToString(num4);
@@ -440,7 +447,10 @@ namespace SyntheticDataGenerator
 						this.listViewListOfLists.Items[num2].Remove();
 						num = 1;
 					}
-					num2++;
+					else
+					{
+						num2++;
+					}
 				}
 				while (num2 < this.listViewListOfLists.Items.Count);
 				if (num != 0)
