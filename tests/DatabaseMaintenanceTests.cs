@@ -43,6 +43,12 @@ namespace Tests
                 Assert.Equal("3600", WatchingTVMaximum(generator));
 
                 Submit(generator, "radioButtonImportDB", "Error: Please select a database file to import.");
+                generator.Get<TextBox>("textBoxImportDBFileName").Text = Path.Combine(generator.Folder, "missing.sqlite");
+                Submit(generator, "radioButtonImportDB", "Error: The selected database file could not be imported.\nOperation was cancelled.");
+                Assert.Equal("3600", WatchingTVMaximum(generator));
+                generator.Get<TextBox>("textBoxImportDBFileName").Text = Path.Combine(generator.Folder, "myDB.sqlite");
+                Submit(generator, "radioButtonImportDB", "Success: Database file was successfully imported.");
+                Assert.Equal("3600", WatchingTVMaximum(generator));
                 Assert.Empty(generator.ClickChoosingFile("button1_Click", "openFileDialogImportDB", export));
                 Submit(generator, "radioButtonImportDB", "Success: Database file was successfully imported.");
                 Assert.Equal("9999", WatchingTVMaximum(generator));

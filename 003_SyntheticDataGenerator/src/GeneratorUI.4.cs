@@ -71,10 +71,19 @@ namespace SyntheticDataGenerator
                 }
                 else
                 {
-                    // The working file is deleted before the chosen file is checked, so a copy
-                    // that fails leaves no working database.
+                    // The chosen file is first copied beside the working file, so a file that
+                    // cannot be read, or the working file itself, leaves the working database as it was.
+                    try
+                    {
+                        System.IO.File.Copy(textBoxImportDBFileName.Text, "myDB_import.sqlite", true);
+                    }
+                    catch (System.IO.IOException)
+                    {
+                        MessageBox.Show("The selected database file could not be imported.\nOperation was cancelled.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
                     System.IO.File.Delete("myDB.sqlite");
-                    System.IO.File.Copy(textBoxImportDBFileName.Text, "myDB.sqlite");
+                    System.IO.File.Move("myDB_import.sqlite", "myDB.sqlite");
                     MessageBox.Show("Database file was successfully imported.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     loadFirstActivityOfNewlyImportedDB();
                     textBoxImportDBFileName.Text = "";
@@ -121,7 +130,18 @@ namespace SyntheticDataGenerator
         {
             sqLiteMyCommand.CommandText = "SELECT activityName FROM activities";
             sqLiteConnectionToMyDB.Open();
-            SQLiteDataReader sqLiteReader = sqLiteMyCommand.ExecuteReader();
+            SQLiteDataReader sqLiteReader;
+            try
+            {
+                sqLiteReader = sqLiteMyCommand.ExecuteReader();
+            }
+            catch (System.Data.Common.DbException)
+            {
+                // A file that is no database, or has no activities table, leaves the shared
+                // connection closed, so the next import can open it.
+                sqLiteConnectionToMyDB.Close();
+                throw;
+            }
             comboBoxChooseActivityToEdit.Items.Clear();
 
             // Only the first activity is read and put in the list. A database with no activities
