@@ -21,7 +21,10 @@ namespace Tests
                 Assert.Equal(new[] { "Error: Please select a name for the new activity" }, generator.Click("btnAddNewActivity_Click"));
                 generator.Get<TextBox>("textBoxNewActivityName").Text = "Reading";
                 generator.Get<NumericUpDown>("numericUpDownNewActivityMaxSubactivities").Value = 1;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+                generator.Get<NumericUpDown>("numericUpDownNewActivityMinTime").Value = 200.5m;
                 Assert.Equal(new[] { "Success: New activity was successfully created." }, generator.Click("btnAddNewActivity_Click"));
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
                 generator.Get<TextBox>("textBoxNewActivityName").Text = "Cooking";
                 generator.Get<RadioButton>("radioButtonNewActivityInheritValues").Checked = true;
                 generator.Choose("comboBoxNewActivityInheritFrom", "WatchingTV");
@@ -30,8 +33,8 @@ namespace Tests
                 generator.Get<RadioButton>("radioButtonNewActivityEmpty").Checked = true;
                 Assert.Equal(new[] { "Error: Another activity with this name already exists." }, generator.Click("btnAddNewActivity_Click"));
 
-                Assert.Equal(new[] { "7 Reading 200 1000 5 ReadingObservationWeights ReadingSubActivityWeights 1", "8 Cooking 200 1000 5 CookingObservationWeights CookingSubActivityWeights 1" },
-                    generator.Query("SELECT * FROM activities WHERE activityID > 6"));
+                Assert.Equal(new[] { "7 Reading 200.5 1000 5 ReadingObservationWeights ReadingSubActivityWeights 1", "8 Cooking 200.5 1000 5 CookingObservationWeights CookingSubActivityWeights 1" },
+                    generator.Query("SELECT activityID, activityName, quote(minActivityTime), maxActivityTime, numberOfTimeSegments, observationWeightsTable, subActivityWeightsTable, numberOfSubActivities FROM activities WHERE activityID > 6"));
                 Assert.Equal(generator.Query("SELECT * FROM emptyActivityObservationWeights"), generator.Query("SELECT * FROM ReadingObservationWeights"));
                 Assert.Equal(generator.Query("SELECT * FROM WatchingTVObservationWeights"), generator.Query("SELECT * FROM CookingObservationWeights"));
                 Assert.Equal(new[] { "1 0", "2 0", "3 0", "4 0", "5 0", "6 0", "7 0", "8 0" }, generator.Query("SELECT * FROM CookingSubActivityWeights"));
@@ -62,13 +65,15 @@ namespace Tests
                 generator.Get<NumericUpDown>("numericUpDownNewObservationMinTime").Value = 60;
                 generator.Get<NumericUpDown>("numericUpDownNewObservationMaxTime").Value = 50;
                 Assert.Equal(new[] { "Error: Cannot set a minimum duration higher than the maximum duration." }, generator.Click("btnAddNewObservation_Click"));
-                generator.Get<NumericUpDown>("numericUpDownNewObservationMinTime").Value = 5;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+                generator.Get<NumericUpDown>("numericUpDownNewObservationMinTime").Value = 5.5m;
                 generator.Get<NumericUpDown>("numericUpDownNewObservationMaxTime").Value = 50;
                 Assert.StartsWith("Success: New observation was successfully created as noise observation.", Assert.Single(generator.Click("btnAddNewObservation_Click")));
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
                 generator.Get<TextBox>("textBoxNewObservationName").Text = "cup";
                 Assert.Equal(new[] { "Error: Another observation with this name already exists." }, generator.Click("btnAddNewObservation_Click"));
 
-                Assert.Equal(new[] { "21 book 5 50 object" }, generator.Query("SELECT * FROM observations WHERE observationName = 'book'"));
+                Assert.Equal(new[] { "21 book 5.5 50 object" }, generator.Query("SELECT observationID, observationName, quote(minObservationTime), maxObservationTime, observationCategory FROM observations WHERE observationName = 'book'"));
                 Assert.Equal(new[] { "5 0", "5 0", "5 0", "5 0", "5 0" }, generator.Query("SELECT generateInActivity, isImportant FROM PreparingBreakfastObservationWeights WHERE isImportant = 0 AND observationID IN (SELECT observationID FROM observations WHERE observationCategory = 'object')"));
                 Assert.Equal(new[] { "21 11.11 20 20 20 20 20 0" }, generator.Query("SELECT * FROM emptyActivityObservationWeights WHERE observationID = 21"));
 

@@ -596,8 +596,8 @@ namespace SyntheticDataGenerator
                     ++maxActivityId;
                     string newActivityID = Convert.ToString(maxActivityId);
                     string newActivityName = textBoxNewActivityName.Text;
-                    string newMinDuration = Convert.ToString(numericUpDownNewActivityMinTime.Value);
-                    string newMaxDuration = Convert.ToString(numericUpDownNewActivityMaxTime.Value);
+                    string newMinDuration = Convert.ToString(numericUpDownNewActivityMinTime.Value, System.Globalization.CultureInfo.InvariantCulture);
+                    string newMaxDuration = Convert.ToString(numericUpDownNewActivityMaxTime.Value, System.Globalization.CultureInfo.InvariantCulture);
 
                     string tableNameObservationWeights = (newActivityName + "ObservationWeights");
                     string tableNameSubActivityWeights = (newActivityName + "SubActivityWeights");

@@ -61,8 +61,8 @@ namespace SyntheticDataGenerator
 			}
 			string text = Convert.ToString(num + 1);
 			string text2 = this.textBoxNewObservationName.Text;
-			string value2 = Convert.ToString(this.numericUpDownNewObservationMinTime.Value);
-			string value3 = Convert.ToString(this.numericUpDownNewObservationMaxTime.Value);
+			string value2 = Convert.ToString(this.numericUpDownNewObservationMinTime.Value, System.Globalization.CultureInfo.InvariantCulture);
+			string value3 = Convert.ToString(this.numericUpDownNewObservationMaxTime.Value, System.Globalization.CultureInfo.InvariantCulture);
 			string text3 = this.comboBoxNewObservationCategory.Text;
 			this.fillComboBoxNewActivityInheritFrom();
 			this.comboBoxNewActivityInheritFrom.Items.Add("emptyActivity");
