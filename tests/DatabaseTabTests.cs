@@ -9,6 +9,8 @@ namespace Tests
     /// <summary>The "Database values" tab, used on the shipped database.</summary>
     public class DatabaseTabTests
     {
+        private static readonly string[] PreparingBreakfastImportants = { "cup object 20", "kettle object 30", "plate object 10", "fridge object 15", "kitchen location 90", "pouring action 40", "cutting action 40", "standing posture 80" };
+
         internal static List<string> Rows(Generator generator, string listView)
         {
             return generator.Get<ListView>(listView).Items.Cast<ListViewItem>().Select(item => string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text))).ToList();
@@ -40,7 +42,7 @@ namespace Tests
                 Select(generator, "listViewImportants", "kettle");
                 generator.Click("listViewImportants_SelectedIndexChanged");
 
-                Assert.Equal(new[] { "cup object 20", "kettle object 30", "plate object 10", "fridge object 15", "kitchen location 90", "pouring action 40", "cutting action 40", "standing posture 80" }, Rows(generator, "listViewImportants"));
+                Assert.Equal(PreparingBreakfastImportants, Rows(generator, "listViewImportants"));
                 Assert.Equal(new[] { "object 75 4 25 4 3", "location 90 1 9.99 3 9.01", "action 80 2 19.98 3 4", "posture 80 1 20 2 4" }, Rows(generator, "listViewTotalWeights"));
                 Assert.Equal(new[] { "MakingCoffee 40", "EatingBreakfast 0", "WashingDishes 0", "WatchingTV 0" }, Rows(generator, "listViewSubactivities"));
                 Assert.Equal(new[] { "40", "1", "600", "1200" }, new[] { "lblSubactivitiesTotalWeightValue", "lblSubactivitiesNumberValue", "lblCurrentMinActivityDurationValue", "lblCurrentMaxActivityDurationValue" }.Select(label => generator.Get<Label>(label).Text));
@@ -62,7 +64,7 @@ namespace Tests
                 generator.Query("INSERT INTO PreparingBreakfastObservationWeights SELECT * FROM reversed");
                 generator.Choose("comboBoxChooseActivityToEdit", "PreparingBreakfast");
 
-                Assert.Equal(new[] { "cup object 20", "kettle object 30", "plate object 10", "fridge object 15", "kitchen location 90", "pouring action 40", "cutting action 40", "standing posture 80" }, Rows(generator, "listViewImportants"));
+                Assert.Equal(PreparingBreakfastImportants, Rows(generator, "listViewImportants"));
             }
         }
 
