@@ -241,7 +241,7 @@ namespace SyntheticDataGenerator
             {
                 // Called before any check, so it runs even when startup later stops on a missing
                 // file.
-                Module1.FreeConsole();
+                Program.FreeConsole();
                 // Checks run in a fixed order: scripts, then databases, then libraries. Only the
                 // first missing group is reported, so a later group can still be missing once this
                 // one is restored.

@@ -7,7 +7,7 @@ namespace SyntheticDataGenerator
     /// <summary>
     /// The program's start: runs the generator window.
     /// </summary>
-    internal static class Module1
+    internal static class Program
     {
         [STAThread]
         internal static void Main()
