@@ -351,11 +351,9 @@ namespace SyntheticDataGenerator
         /// </summary>
         private void DisposeComponents()
         {
-            // Copied to a local so the null check and the Dispose call act on the same reference.
-            System.ComponentModel.IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
     }
