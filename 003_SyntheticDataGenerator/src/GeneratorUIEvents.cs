@@ -26,19 +26,19 @@ namespace SyntheticDataGenerator
 			comboBoxChooseActivity.Items.Clear();
 			sqLiteMyCommand.CommandText = "SELECT activityName FROM activities";
 			sqLiteConnectionToMyDB.Open();
-			SQLiteDataReader TempDataReader;
-			TempDataReader = sqLiteMyCommand.ExecuteReader();
-			if (TempDataReader.Read())
+			SQLiteDataReader sqLiteDataReader;
+			sqLiteDataReader = sqLiteMyCommand.ExecuteReader();
+			if (sqLiteDataReader.Read())
 			{
 				do
 				{
 					// The "emptyActivity" row is hidden from the user.
-					if (Convert.ToString(TempDataReader["activityName"]) != "emptyActivity")
-						comboBoxChooseActivity.Items.Add(Convert.ToString(TempDataReader["activityName"]));
+					if (Convert.ToString(sqLiteDataReader["activityName"]) != "emptyActivity")
+						comboBoxChooseActivity.Items.Add(Convert.ToString(sqLiteDataReader["activityName"]));
 
-				} while (TempDataReader.Read());
+				} while (sqLiteDataReader.Read());
 			}
-			TempDataReader.Close();
+			sqLiteDataReader.Close();
 			sqLiteConnectionToMyDB.Close();
 		}
 
@@ -82,9 +82,8 @@ namespace SyntheticDataGenerator
 
 		private void checkBoxOutputSelected_CheckedChanged(object sender, EventArgs e)
 		{
-			bool tempBool = true;
 			// The output name, path and folder button are enabled only while output is selected.
-			if (checkBoxOutputSelected.Checked == tempBool)
+			if (checkBoxOutputSelected.Checked)
 			{
 				textBoxOutputFileName.Enabled = true;
 				txtBoxSelectedOutputPath.Enabled = true;
@@ -103,18 +102,18 @@ namespace SyntheticDataGenerator
 			comboBoxChooseActivityToEdit.Items.Clear();
 			sqLiteMyCommand.CommandText = "SELECT activityName FROM activities";
 			sqLiteConnectionToMyDB.Open();
-			SQLiteDataReader TempDataReader;
-			TempDataReader = sqLiteMyCommand.ExecuteReader();
-			if (TempDataReader.Read())
+			SQLiteDataReader sqLiteDataReader;
+			sqLiteDataReader = sqLiteMyCommand.ExecuteReader();
+			if (sqLiteDataReader.Read())
 			{
 				do
 				{
-					if (Convert.ToString(TempDataReader["activityName"]) != "emptyActivity")
-						comboBoxChooseActivityToEdit.Items.Add(Convert.ToString(TempDataReader["activityName"]));
+					if (Convert.ToString(sqLiteDataReader["activityName"]) != "emptyActivity")
+						comboBoxChooseActivityToEdit.Items.Add(Convert.ToString(sqLiteDataReader["activityName"]));
 
-				} while (TempDataReader.Read());
+				} while (sqLiteDataReader.Read());
 			}
-			TempDataReader.Close();
+			sqLiteDataReader.Close();
 			sqLiteConnectionToMyDB.Close();
 		}
 
@@ -143,17 +142,17 @@ namespace SyntheticDataGenerator
 			sqLiteMyCommand.Parameters.Clear();
 			sqLiteMyCommand.Parameters.AddWithValue("activityName", comboBoxChooseActivityToEdit.Text);
 			sqLiteConnectionToMyDB.Open();
-			SQLiteDataReader TempDataReader;
-			TempDataReader = sqLiteMyCommand.ExecuteReader();
-			if (TempDataReader.Read())
+			SQLiteDataReader sqLiteDataReader;
+			sqLiteDataReader = sqLiteMyCommand.ExecuteReader();
+			if (sqLiteDataReader.Read())
 			{
 				do
 				{
-					lblCurrentMinActivityDurationValue.Text = Convert.ToString(TempDataReader["minActivityTime"]);
-					lblCurrentMaxActivityDurationValue.Text = Convert.ToString(TempDataReader["maxActivityTime"]);
-				} while (TempDataReader.Read());
+					lblCurrentMinActivityDurationValue.Text = Convert.ToString(sqLiteDataReader["minActivityTime"]);
+					lblCurrentMaxActivityDurationValue.Text = Convert.ToString(sqLiteDataReader["maxActivityTime"]);
+				} while (sqLiteDataReader.Read());
 			}
-			TempDataReader.Close();
+			sqLiteDataReader.Close();
 			sqLiteConnectionToMyDB.Close();
 			// Parameters are cleared because the command object is shared by every handler.
 			sqLiteMyCommand.Parameters.Clear();
@@ -178,15 +177,13 @@ namespace SyntheticDataGenerator
 
 		private void btnSubmitImportantObservationChanges_Click(object sender, EventArgs e)
 		{
-			bool tempBool = true;
-			int stringConvert = 100;
-			int zero = 0;
+			const int hundredthsPerUnit = 100;
 			string observationName = "";
 			// With several items selected, the last selected item wins. An empty name means
 			// nothing is selected.
 			for (int i = 0; i < listViewImportants.Items.Count; i++)
 			{
-				if (listViewImportants.Items[i].Selected == tempBool)
+				if (listViewImportants.Items[i].Selected)
 					observationName = listViewImportants.Items[i].SubItems[0].Text;
 
 			}
@@ -196,24 +193,24 @@ namespace SyntheticDataGenerator
 			}
 			else
 			{
-				string tempString = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
+				string observationWeightsTableName = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
 				// change ImportantWeight
-				if (radioButtonChangeImportantWeight.Checked == tempBool)
+				if (radioButtonChangeImportantWeight.Checked)
 				{
 					// The upper limit is rounded to two decimals to match the two-decimal
 					// precision of the stored weight. The same rounded value is shown in the error
 					// message and restored into the control.
 					double maxWeight = Math.Round(getMaximumObservationWeight(observationName), 2);
-					double tempDouble = Convert.ToDouble(numericUpDownSetImportantWeightValue.Value);
-					if (tempDouble <= maxWeight)
+					double newWeight = Convert.ToDouble(numericUpDownSetImportantWeightValue.Value);
+					if (newWeight <= maxWeight)
 					{
 						sqLiteConnectionToMyDB.Open();
 						// The weight is stored as a whole number of hundredths and divided by
 						// 100.00 inside SQLite. This keeps the literal free of a culture-dependent
 						// decimal separator. For example, 0.37 is sent as 37/100.00.
-						decimal temp1 = numericUpDownSetImportantWeightValue.Value * stringConvert;
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInActivity = " +
-							Convert.ToString(Convert.ToInt16(temp1)) + "/100.00 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
+						decimal newWeightInHundredths = numericUpDownSetImportantWeightValue.Value * hundredthsPerUnit;
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInActivity = " +
+							Convert.ToString(Convert.ToInt16(newWeightInHundredths)) + "/100.00 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 						sqLiteMyCommand.Parameters.Clear();
 						sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 						sqLiteMyCommand.ExecuteNonQuery();
@@ -226,55 +223,54 @@ namespace SyntheticDataGenerator
 					{
 						MessageBox.Show("Please select a new value in range [0 - " + Convert.ToString(maxWeight)
 							+ "].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						decimal temp = Convert.ToDecimal(maxWeight);
-						numericUpDownSetImportantWeightValue.Value = temp;
+						numericUpDownSetImportantWeightValue.Value = Convert.ToDecimal(maxWeight);
 						return;
 					}
 				}
-				else if (radioButtonSelectTimeSegment.Checked == tempBool)
+				else if (radioButtonSelectTimeSegment.Checked)
 				{
 					// Each preset writes five segment weights that add up to 100. If the combo
 					// text matches none of the presets, nothing is written.
 					if (comboBoxSelectTimeSegment.Text == "All")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 20, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 20, "
 							+ "generateInTimeSegment2 = 20, generateInTimeSegment3 = 20, generateInTimeSegment4 = 20, "
 							+ "generateInTimeSegment5 = 20 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 
 					}
 					else if (comboBoxSelectTimeSegment.Text == "Poisson")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 10, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 10, "
 							+ "generateInTimeSegment2 = 25, generateInTimeSegment3 = 30, generateInTimeSegment4 = 25, "
 							+ "generateInTimeSegment5 = 10 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
 					else if (comboBoxSelectTimeSegment.Text == "1")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 70, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 70, "
 							+ "generateInTimeSegment2 = 15, generateInTimeSegment3 = 5, generateInTimeSegment4 = 5, "
 							+ "generateInTimeSegment5 = 5 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
 					else if (comboBoxSelectTimeSegment.Text == "2")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 15, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 15, "
 							+ "generateInTimeSegment2 = 70, generateInTimeSegment3 = 5, generateInTimeSegment4 = 5, "
 							+ "generateInTimeSegment5 = 5 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
 					else if (comboBoxSelectTimeSegment.Text == "3")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 5, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 5, "
 							+ "generateInTimeSegment2 = 15, generateInTimeSegment3 = 70, generateInTimeSegment4 = 5, "
 							+ "generateInTimeSegment5 = 5 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
 					else if (comboBoxSelectTimeSegment.Text == "4")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 5, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 5, "
 							+ "generateInTimeSegment2 = 5, generateInTimeSegment3 = 15, generateInTimeSegment4 = 70, "
 							+ "generateInTimeSegment5 = 5 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
 					else if (comboBoxSelectTimeSegment.Text == "5")
 					{
-						sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInTimeSegment1 = 5, "
+						sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInTimeSegment1 = 5, "
 							+ "generateInTimeSegment2 = 5, generateInTimeSegment3 = 5, generateInTimeSegment4 = 15, "
 							+ "generateInTimeSegment5 = 70 WHERE observationID IN(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					}
@@ -294,30 +290,29 @@ namespace SyntheticDataGenerator
 				}
 				// Now it's time for setting the max and min duration
 				// Set Minimum Duration
-				else if (radioButtonSetMinimumDuration.Checked == tempBool)
+				else if (radioButtonSetMinimumDuration.Checked)
 				{
-					double maxDur = getObservationMaximumDuration(observationName);
+					int maxDur = getObservationMaximumDuration(observationName);
 					// Minimum and maximum durations are checked against each other, so the rule
 					// minimum <= maximum holds after every successful update. On a failed check
 					// the control is reset to 0 and nothing is written.
-					if (numericUpDownObservationMinimumDuration.Value > (decimal)maxDur)
+					if (numericUpDownObservationMinimumDuration.Value > maxDur)
 					{
 						MessageBox.Show("Cannot set a minimum duration higher than the current maximum duration.",
 						"Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						decimal temp = Convert.ToDecimal(zero);
-						numericUpDownObservationMinimumDuration.Value = temp;
+						numericUpDownObservationMinimumDuration.Value = 0;
 						return;
 					}
 					else
 					{
 
 						sqLiteConnectionToMyDB.Open();
-						decimal temp1 = numericUpDownObservationMinimumDuration.Value;
+						decimal newMinimumDuration = numericUpDownObservationMinimumDuration.Value;
 						// The decimal is passed as a parameter, so no culture's separator reaches the SQL.
 						sqLiteMyCommand.CommandText = "UPDATE observations SET minObservationTime = :minObservationTime"
 							+ " WHERE observationName = :observationName";
 						sqLiteMyCommand.Parameters.Clear();
-						sqLiteMyCommand.Parameters.AddWithValue("minObservationTime", temp1);
+						sqLiteMyCommand.Parameters.AddWithValue("minObservationTime", newMinimumDuration);
 						sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 						sqLiteMyCommand.ExecuteNonQuery();
 						sqLiteConnectionToMyDB.Close();
@@ -326,25 +321,24 @@ namespace SyntheticDataGenerator
 						MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
 				}
-				else if (radioButtonSetMaximumDuration.Checked == tempBool)
+				else if (radioButtonSetMaximumDuration.Checked)
 				{
-					double minDur = getObservationMinimumDuration(observationName);
-					if (numericUpDownObservationMaximumDuration.Value < (decimal)minDur)
+					int minDur = getObservationMinimumDuration(observationName);
+					if (numericUpDownObservationMaximumDuration.Value < minDur)
 					{
 						MessageBox.Show("Cannot set a maximum duration lower than the current minimum duration.",
 						"Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						decimal temp = Convert.ToDecimal(zero);
-						numericUpDownObservationMaximumDuration.Value = temp;
+						numericUpDownObservationMaximumDuration.Value = 0;
 						return;
 					}
 					else
 					{
 						sqLiteConnectionToMyDB.Open();
-						decimal temp1 = numericUpDownObservationMaximumDuration.Value;
+						decimal newMaximumDuration = numericUpDownObservationMaximumDuration.Value;
 						sqLiteMyCommand.CommandText = "UPDATE observations SET maxObservationTime = :maxObservationTime"
 							+ " WHERE observationName = :observationName";
 						sqLiteMyCommand.Parameters.Clear();
-						sqLiteMyCommand.Parameters.AddWithValue("maxObservationTime", temp1);
+						sqLiteMyCommand.Parameters.AddWithValue("maxObservationTime", newMaximumDuration);
 						sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
 						sqLiteMyCommand.ExecuteNonQuery();
 						sqLiteConnectionToMyDB.Close();
@@ -354,7 +348,7 @@ namespace SyntheticDataGenerator
 					}
 				}
 				// Now move observation to noise
-				else if (radioButtonMoveToNoise.Checked == tempBool)
+				else if (radioButtonMoveToNoise.Checked)
 				{
 					string category = getObservationCategory(observationName);
 					// First get total weight of noise for given category
@@ -373,7 +367,7 @@ namespace SyntheticDataGenerator
 						}
 					}
 					// Now set to 0 that observation
-					sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET isImportant = 0 WHERE observationID IN " +
+					sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET isImportant = 0 WHERE observationID IN " +
 							"(SELECT observationID FROM observations WHERE observationName = :observationName)";
 					sqLiteMyCommand.Parameters.Clear();
 					sqLiteMyCommand.Parameters.AddWithValue("observationName", observationName);
@@ -386,7 +380,7 @@ namespace SyntheticDataGenerator
 					// observation just moved. For example, a total of 0.9 over 2 observations
 					// becomes 0.9 / 3 = 0.3 each. Commas are replaced with dots so that a culture
 					// using a decimal comma still produces a valid SQL number literal.
-					sqLiteMyCommand.CommandText = "UPDATE " + tempString + " SET generateInActivity = " + Convert.ToString(Math.Round(weightSumInCategory / (observationsInCategory + 1), 2)).Replace(",", ".") +
+					sqLiteMyCommand.CommandText = "UPDATE " + observationWeightsTableName + " SET generateInActivity = " + Convert.ToString(Math.Round(weightSumInCategory / (observationsInCategory + 1), 2)).Replace(",", ".") +
 						" WHERE isImportant = 0 AND observationID IN(SELECT observationID FROM observations WHERE observationCategory = :category)";
 					sqLiteMyCommand.Parameters.Clear();
 					sqLiteMyCommand.Parameters.AddWithValue("category", category);
@@ -410,22 +404,18 @@ namespace SyntheticDataGenerator
 
 		private void comboBoxSelectTimeSegment_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool tempBool = true;
 			// Choosing a preset also selects its radio button, so the submit action applies the
 			// preset.
 			radioButtonSelectTimeSegment.Checked = true;
 			chartTimeSegments.Series["Series1"].Points.Clear();
-			// Local variable names do not follow the segment order; see the order in which the
-			// points are added.
-			int i, b, c, d, weightAll;
+			int i, segment1, segment2, segment3, segment4, segment5;
 			string observationName;
-			Color tempColor = Color.LimeGreen;
-			chartTimeSegments.Series["Series1"].Color = tempColor;
+			chartTimeSegments.Series["Series1"].Color = Color.LimeGreen;
 
 			observationName = "";
 			for (i = 0; i < listViewImportants.Items.Count; i++)
 			{
-				if (listViewImportants.Items[i].Selected == tempBool)
+				if (listViewImportants.Items[i].Selected)
 					observationName = listViewImportants.Items[i].SubItems[0].Text;
 
 			}
@@ -433,44 +423,43 @@ namespace SyntheticDataGenerator
 			// Otherwise it stays cleared.
 			if (comboBoxSelectTimeSegment.Text != "" && observationName != "")
 			{
-				weightAll = 0; i = 0; c = 0; b = 0; d = 0;
+				segment1 = 0; segment2 = 0; segment3 = 0; segment4 = 0; segment5 = 0;
 				if (comboBoxSelectTimeSegment.Text == "All")
 				{
-					d = 20; b = 20; c = 20; i = 20; weightAll = 20;
+					segment1 = 20; segment2 = 20; segment3 = 20; segment4 = 20; segment5 = 20;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "Poisson")
 				{
-					d = 10; weightAll = 10; b = 25; i = 25; c = 30;
+					segment1 = 10; segment2 = 25; segment3 = 30; segment4 = 25; segment5 = 10;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "1")
 				{
-					weightAll = 70; i = 15; d = 5; b = 5; c = 5;
+					segment1 = 70; segment2 = 15; segment3 = 5; segment4 = 5; segment5 = 5;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "2")
 				{
-					weightAll = 15; i = 70; d = 5; b = 5; c = 5;
+					segment1 = 15; segment2 = 70; segment3 = 5; segment4 = 5; segment5 = 5;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "3")
 				{
-					i = 15; c = 70; d = 5; b = 5; weightAll = 5;
+					segment1 = 5; segment2 = 15; segment3 = 70; segment4 = 5; segment5 = 5;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "4")
 				{
-					c = 15; b = 70; d = 5; i = 5; weightAll = 5;
+					segment1 = 5; segment2 = 5; segment3 = 15; segment4 = 70; segment5 = 5;
 				}
 				else if (comboBoxSelectTimeSegment.Text == "5")
 				{
-					b = 15; d = 70; c = 5; i = 5; weightAll = 5;
+					segment1 = 5; segment2 = 5; segment3 = 5; segment4 = 15; segment5 = 70;
 				}
-				// The points are added in the order segment 1 through segment 5, so the variables
-				// hold those weights despite their names. For example, the "1" preset plots 70,
-				// 15, 5, 5, 5, which matches the values written to the database for the same
-				// preset.
-				chartTimeSegments.Series["Series1"].Points.AddY(weightAll);
-				chartTimeSegments.Series["Series1"].Points.AddY(i);
-				chartTimeSegments.Series["Series1"].Points.AddY(c);
-				chartTimeSegments.Series["Series1"].Points.AddY(b);
-				chartTimeSegments.Series["Series1"].Points.AddY(d);
+				// The points are added in the order segment 1 through segment 5. For example, the
+				// "1" preset plots 70, 15, 5, 5, 5, which matches the values written to the
+				// database for the same preset.
+				chartTimeSegments.Series["Series1"].Points.AddY(segment1);
+				chartTimeSegments.Series["Series1"].Points.AddY(segment2);
+				chartTimeSegments.Series["Series1"].Points.AddY(segment3);
+				chartTimeSegments.Series["Series1"].Points.AddY(segment4);
+				chartTimeSegments.Series["Series1"].Points.AddY(segment5);
 			}
 		}
 
@@ -503,26 +492,26 @@ namespace SyntheticDataGenerator
 				// afterwards.
 				lblNoiseCategoryWeightValue.Text = Convert.ToString(getNoiseWeightOfActivity(getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text), comboBoxChooseNoiseCategoryToEdit.Text));
 				listViewNoiseObservationsOfCategory.Items.Clear();
-				SQLiteDataReader TempDataReader;
-				string tempString = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
-				sqLiteMyCommand.CommandText = "SELECT observationName FROM observations WHERE observationCategory = :category AND observationID IN (SELECT observationID FROM " + tempString + " WHERE isImportant = 0)";
+				SQLiteDataReader sqLiteDataReader;
+				string observationWeightsTableName = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
+				sqLiteMyCommand.CommandText = "SELECT observationName FROM observations WHERE observationCategory = :category AND observationID IN (SELECT observationID FROM " + observationWeightsTableName + " WHERE isImportant = 0)";
 				sqLiteMyCommand.Parameters.Clear();
 				sqLiteMyCommand.Parameters.AddWithValue("category", category);
 				sqLiteConnectionToMyDB.Open();
-				TempDataReader = sqLiteMyCommand.ExecuteReader();
-				int temp = 0;
-				if (TempDataReader.Read())
+				sqLiteDataReader = sqLiteMyCommand.ExecuteReader();
+				int noiseObservationCount = 0;
+				if (sqLiteDataReader.Read())
 				{
 					do
 					{
-						listViewNoiseObservationsOfCategory.Items.Add(Convert.ToString(TempDataReader["observationName"]));
-						temp++;
-					} while (TempDataReader.Read());
+						listViewNoiseObservationsOfCategory.Items.Add(Convert.ToString(sqLiteDataReader["observationName"]));
+						noiseObservationCount++;
+					} while (sqLiteDataReader.Read());
 				}
 				// The category's total is its per-observation noise weight times the number of
 				// noise observations listed. For example, 0.3 × 3 gives 0.9.
-				lblTotalNoiseCategoryWeightValue.Text = Convert.ToString(Convert.ToDouble(lblNoiseCategoryWeightValue.Text) * temp);
-				TempDataReader.Close();
+				lblTotalNoiseCategoryWeightValue.Text = Convert.ToString(Convert.ToDouble(lblNoiseCategoryWeightValue.Text) * noiseObservationCount);
+				sqLiteDataReader.Close();
 				sqLiteConnectionToMyDB.Close();
 				sqLiteMyCommand.Parameters.Clear();
 				// Setting the text keeps the combo box in step when the category is loaded from
