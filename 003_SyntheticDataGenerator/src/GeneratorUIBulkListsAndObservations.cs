@@ -9,7 +9,6 @@ namespace SyntheticDataGenerator
 	{
 		private void btnAddNewObservation_Click(object sender, EventArgs e)
 		{
-			int i = 0;
 			if (textBoxNewObservationName.Text == "")
 			{
 				MessageBox.Show("Please select a name for the new observation.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -23,23 +22,23 @@ namespace SyntheticDataGenerator
 			this.sqLiteMyCommand.CommandText = "SELECT observationID, observationName FROM observations";
 			this.sqLiteConnectionToMyDB.Open();
 			SQLiteDataReader sqLiteDataReader = this.sqLiteMyCommand.ExecuteReader();
-			short num = 0;
-			int i2 = 0;
+			short maxObservationID = 0;
+			int isAlreadyInUse = 0;
 			if (sqLiteDataReader.Read())
 			{
 				do
 				{
 					if (this.textBoxNewObservationName.Text == Convert.ToString(sqLiteDataReader["observationName"]))
 					{
-						i2 = 1;
+						isAlreadyInUse = 1;
 					}
-					if (Convert.ToInt16(sqLiteDataReader["observationID"]) > (int)num)
+					if (Convert.ToInt16(sqLiteDataReader["observationID"]) > maxObservationID)
 					{
-						num = Convert.ToInt16(sqLiteDataReader["observationID"]);
+						maxObservationID = Convert.ToInt16(sqLiteDataReader["observationID"]);
 					}
 				}
 				while (sqLiteDataReader.Read());
-				if (i2 == 1)
+				if (isAlreadyInUse == 1)
 				{
 					sqLiteDataReader.Close();
 					this.sqLiteConnectionToMyDB.Close();
@@ -49,38 +48,35 @@ namespace SyntheticDataGenerator
 			}
 			sqLiteDataReader.Close();
 			this.sqLiteConnectionToMyDB.Close();
-			decimal value = this.numericUpDownNewObservationMaxTime.Value;
-			if (this.numericUpDownNewObservationMinTime.Value > value)
+			if (this.numericUpDownNewObservationMinTime.Value > this.numericUpDownNewObservationMaxTime.Value)
 			{
 				MessageBox.Show("Cannot set a minimum duration higher than the maximum duration.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				decimal d = (decimal)i;
-				this.numericUpDownNewObservationMinTime.Value = d;
-				d = (decimal)i;
-				this.numericUpDownNewObservationMaxTime.Value = d;
+				this.numericUpDownNewObservationMinTime.Value = 0;
+				this.numericUpDownNewObservationMaxTime.Value = 0;
 				return;
 			}
-			string text = Convert.ToString(num + 1);
-			string text2 = this.textBoxNewObservationName.Text;
-			string value2 = Convert.ToString(this.numericUpDownNewObservationMinTime.Value, System.Globalization.CultureInfo.InvariantCulture);
-			string value3 = Convert.ToString(this.numericUpDownNewObservationMaxTime.Value, System.Globalization.CultureInfo.InvariantCulture);
-			string text3 = this.comboBoxNewObservationCategory.Text;
+			string newObservationID = Convert.ToString(maxObservationID + 1);
+			string newObservationName = this.textBoxNewObservationName.Text;
+			string newMinDuration = Convert.ToString(this.numericUpDownNewObservationMinTime.Value, System.Globalization.CultureInfo.InvariantCulture);
+			string newMaxDuration = Convert.ToString(this.numericUpDownNewObservationMaxTime.Value, System.Globalization.CultureInfo.InvariantCulture);
+			string newObservationCategory = this.comboBoxNewObservationCategory.Text;
 			this.fillComboBoxNewActivityInheritFrom();
 			this.comboBoxNewActivityInheritFrom.Items.Add("emptyActivity");
-			int num2 = 0;
+			int i = 0;
 			if (0 < this.comboBoxNewActivityInheritFrom.Items.Count)
 			{
 				do
 				{
-					this.addObservationToObservationWeightsTable(this.comboBoxNewActivityInheritFrom.Items[num2].ToString(), text, text3);
-					num2++;
+					this.addObservationToObservationWeightsTable(this.comboBoxNewActivityInheritFrom.Items[i].ToString(), newObservationID, newObservationCategory);
+					i++;
 				}
-				while (num2 < this.comboBoxNewActivityInheritFrom.Items.Count);
+				while (i < this.comboBoxNewActivityInheritFrom.Items.Count);
 			}
 			this.sqLiteConnectionToMyDB.Open();
-			this.sqLiteMyCommand.CommandText = "INSERT INTO observations VALUES (" + text + ", @observationName, " + value2 + ", " + value3 + ", @observationCategory)";
+			this.sqLiteMyCommand.CommandText = "INSERT INTO observations VALUES (" + newObservationID + ", @observationName, " + newMinDuration + ", " + newMaxDuration + ", @observationCategory)";
 			this.sqLiteMyCommand.Parameters.Clear();
-			this.sqLiteMyCommand.Parameters.AddWithValue("@observationName", text2);
-			this.sqLiteMyCommand.Parameters.AddWithValue("@observationCategory", text3);
+			this.sqLiteMyCommand.Parameters.AddWithValue("@observationName", newObservationName);
+			this.sqLiteMyCommand.Parameters.AddWithValue("@observationCategory", newObservationCategory);
 			this.sqLiteMyCommand.ExecuteNonQuery();
 			this.sqLiteMyCommand.Parameters.Clear();
 			this.sqLiteConnectionToMyDB.Close();
@@ -118,17 +114,17 @@ namespace SyntheticDataGenerator
 			SQLiteDataReader sqLiteDataReader = this.sqLiteMyCommand.ExecuteReader();
 			this.sqLiteMyCommand.Parameters.Clear();
 			sqLiteDataReader.Read();
-			short result = Convert.ToInt16(sqLiteDataReader["observationID"]);
+			short observationID = Convert.ToInt16(sqLiteDataReader["observationID"]);
 			sqLiteDataReader.Close();
 			this.sqLiteConnectionToMyDB.Close();
-			return (int)result;
+			return observationID;
 		}
 		
 		private void deleteObservationFromObservationWeightsTable(string activityName, int observationID)
 		{
-			string value = activityName + "ObservationWeights";
+			string tableName = activityName + "ObservationWeights";
 			this.sqLiteConnectionToMyDB.Open();
-			this.sqLiteMyCommand.CommandText = "DELETE FROM " + value + " WHERE observationID = " + Convert.ToString(observationID);
+			this.sqLiteMyCommand.CommandText = "DELETE FROM " + tableName + " WHERE observationID = " + Convert.ToString(observationID);
 			this.sqLiteMyCommand.ExecuteNonQuery();
 			this.sqLiteConnectionToMyDB.Close();
 		}
@@ -147,15 +143,15 @@ namespace SyntheticDataGenerator
 			int observationID = this.getObservationID(this.comboBoxRemoveObservation.Text);
 			this.fillComboBoxNewActivityInheritFrom();
 			this.comboBoxNewActivityInheritFrom.Items.Add("emptyActivity");
-			int num = 0;
+			int i = 0;
 			if (0 < this.comboBoxNewActivityInheritFrom.Items.Count)
 			{
 				do
 				{
-					this.deleteObservationFromObservationWeightsTable(this.comboBoxNewActivityInheritFrom.Items[num].ToString(), observationID);
-					num++;
+					this.deleteObservationFromObservationWeightsTable(this.comboBoxNewActivityInheritFrom.Items[i].ToString(), observationID);
+					i++;
 				}
-				while (num < this.comboBoxNewActivityInheritFrom.Items.Count);
+				while (i < this.comboBoxNewActivityInheritFrom.Items.Count);
 			}
 			this.deleteObservationFromObservations(observationID);
 			this.comboBoxRemoveObservation.Items.Clear();
@@ -164,21 +160,18 @@ namespace SyntheticDataGenerator
 		
 		private void btnSubmitNewActivityDuration_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
-			int num = 0;
 			if (this.comboBoxChooseActivityToEdit.Text == "")
 			{
 				MessageBox.Show("Please select an activity to edit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			if (this.radioButtonNewMinActivityDuration.Checked == flag)
+			if (this.radioButtonNewMinActivityDuration.Checked)
 			{
-				decimal value = (decimal)Convert.ToInt32(this.lblCurrentMaxActivityDurationValue.Text);
-				if (this.numericUpDownSetNewMinActivityDuration.Value > value)
+				int currentMaxDuration = Convert.ToInt32(this.lblCurrentMaxActivityDurationValue.Text);
+				if (this.numericUpDownSetNewMinActivityDuration.Value > currentMaxDuration)
 				{
 					MessageBox.Show("Cannot set a minimum duration higher than the current maximum duration.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					decimal d = (decimal)num;
-					this.numericUpDownSetNewMinActivityDuration.Value = d;
+					this.numericUpDownSetNewMinActivityDuration.Value = 0;
 					return;
 				}
 				this.sqLiteConnectionToMyDB.Open();
@@ -190,14 +183,13 @@ namespace SyntheticDataGenerator
 				this.sqLiteConnectionToMyDB.Close();
 				MessageBox.Show("New minimum activity duration was successfully set.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
-			if (this.radioButtonNewMaxActivityDuration.Checked == flag)
+			if (this.radioButtonNewMaxActivityDuration.Checked)
 			{
-				decimal value2 = (decimal)Convert.ToInt32(this.lblCurrentMinActivityDurationValue.Text);
-				if (this.numericUpDownSetNewMaxActivityDuration.Value < value2)
+				int currentMinDuration = Convert.ToInt32(this.lblCurrentMinActivityDurationValue.Text);
+				if (this.numericUpDownSetNewMaxActivityDuration.Value < currentMinDuration)
 				{
 					MessageBox.Show("Cannot set a maximum duration lower than the current minimum duration.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					decimal d2 = (decimal)num;
-					this.numericUpDownSetNewMaxActivityDuration.Value = d2;
+					this.numericUpDownSetNewMaxActivityDuration.Value = 0;
 					return;
 				}
 				this.sqLiteConnectionToMyDB.Open();
@@ -210,10 +202,8 @@ namespace SyntheticDataGenerator
 				MessageBox.Show("New maximum activity duration was successfully set.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			this.fillActivityDurationGroupbox();
-			decimal d3 = (decimal)num;
-			this.numericUpDownSetNewMinActivityDuration.Value = d3;
-			d3 = (decimal)num;
-			this.numericUpDownSetNewMaxActivityDuration.Value = d3;
+			this.numericUpDownSetNewMinActivityDuration.Value = 0;
+			this.numericUpDownSetNewMaxActivityDuration.Value = 0;
 		}
 		
 		private void comboBoxChooseActivity_SelectedIndexChanged(object sender, EventArgs e)
@@ -273,21 +263,20 @@ namespace SyntheticDataGenerator
 				MessageBox.Show("Please select a group to assign to this activity.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			decimal value = this.numericUpDownBulkIntervalHigh.Value;
-			if (this.numericUpDownBulkIntervalLow.Value > value)
+			if (this.numericUpDownBulkIntervalLow.Value > this.numericUpDownBulkIntervalHigh.Value)
 			{
 				MessageBox.Show("Interval between activities was not defined correctly.\nPlease select a low value that is not higher than the high value.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			int num = this.getActivityMinDuration(this.comboBoxBulkActivityToAdd.Text) + Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text);
-			int num2 = this.getActivityMaxDuration(this.comboBoxBulkActivityToAdd.Text) + Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text);
+			int minTotalDuration = this.getActivityMinDuration(this.comboBoxBulkActivityToAdd.Text) + Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text);
+			int maxTotalDuration = this.getActivityMaxDuration(this.comboBoxBulkActivityToAdd.Text) + Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text);
 			if (this.listViewBulkActivitiesList.Items.Count != 0)
 			{
-				num = Convert.ToInt32(this.numericUpDownBulkIntervalLow.Value) + num;
-				num2 = Convert.ToInt32(this.numericUpDownBulkIntervalHigh.Value) + num2;
+				minTotalDuration = Convert.ToInt32(this.numericUpDownBulkIntervalLow.Value) + minTotalDuration;
+				maxTotalDuration = Convert.ToInt32(this.numericUpDownBulkIntervalHigh.Value) + maxTotalDuration;
 			}
-			this.lblMinTotalBulkDurationValue.Text = Convert.ToString(num);
-			this.lblMaxTotalBulkDurationValue.Text = Convert.ToString(num2);
+			this.lblMinTotalBulkDurationValue.Text = Convert.ToString(minTotalDuration);
+			this.lblMaxTotalBulkDurationValue.Text = Convert.ToString(maxTotalDuration);
 			this.listViewBulkActivitiesList.Items.Add(this.comboBoxBulkActivityToAdd.Text);
 			int index = this.listViewBulkActivitiesList.Items.Count - 1;
 			this.listViewBulkActivitiesList.Items[index].SubItems.Add(this.comboBoxBulkActivityGroup.Text);
@@ -296,58 +285,54 @@ namespace SyntheticDataGenerator
 		
 		private void btnBulkActivitiesDeleteSelected_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
 			if (this.listViewBulkActivitiesList.Items.Count == 0)
 			{
 				MessageBox.Show("The list is empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			decimal value = this.numericUpDownBulkIntervalHigh.Value;
-			if (this.numericUpDownBulkIntervalLow.Value > value)
+			if (this.numericUpDownBulkIntervalLow.Value > this.numericUpDownBulkIntervalHigh.Value)
 			{
 				MessageBox.Show("Interval between activities was not defined correctly.\nPlease select a low value that is not higher than the high value.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			string text = "";
-			int num = 0;
-			int num2 = 0;
+			string activityName = "";
+			int removedCount = 0;
+			int i = 0;
 			int removedMinDuration = 0;
 			int removedMaxDuration = 0;
 			if (0 < this.listViewBulkActivitiesList.Items.Count)
 			{
 				do
 				{
-					if (this.listViewBulkActivitiesList.Items[num2].Selected == flag)
+					if (this.listViewBulkActivitiesList.Items[i].Selected)
 					{
-						text = this.listViewBulkActivitiesList.Items[num2].SubItems[0].Text;
-						removedMinDuration += this.getActivityMinDuration(text);
-						removedMaxDuration += this.getActivityMaxDuration(text);
-						this.listViewBulkActivitiesList.Items[num2].Remove();
-						num++;
+						activityName = this.listViewBulkActivitiesList.Items[i].SubItems[0].Text;
+						removedMinDuration += this.getActivityMinDuration(activityName);
+						removedMaxDuration += this.getActivityMaxDuration(activityName);
+						this.listViewBulkActivitiesList.Items[i].Remove();
+						removedCount++;
 					}
 					else
 					{
-						num2++;
+						i++;
 					}
 				}
-				while (num2 < this.listViewBulkActivitiesList.Items.Count);
+				while (i < this.listViewBulkActivitiesList.Items.Count);
 			}
-			if (num == 0)
+			if (removedCount == 0)
 			{
 				MessageBox.Show("Please select an activity to delete.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			int num3 = 0;
-			int num4 = 0;
+			int minTotalDuration = 0;
+			int maxTotalDuration = 0;
 			if (this.listViewBulkActivitiesList.Items.Count != 0)
 			{
-				decimal value2 = this.numericUpDownBulkIntervalLow.Value;
-				num3 = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) - removedMinDuration - num * Convert.ToInt32(value2);
-				decimal value3 = this.numericUpDownBulkIntervalHigh.Value;
-				num4 = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) - removedMaxDuration - num * Convert.ToInt32(value3);
+				minTotalDuration = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) - removedMinDuration - removedCount * Convert.ToInt32(this.numericUpDownBulkIntervalLow.Value);
+				maxTotalDuration = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) - removedMaxDuration - removedCount * Convert.ToInt32(this.numericUpDownBulkIntervalHigh.Value);
 			}
-			this.lblMinTotalBulkDurationValue.Text = Convert.ToString(num3);
-			this.lblMaxTotalBulkDurationValue.Text = Convert.ToString(num4);
+			this.lblMinTotalBulkDurationValue.Text = Convert.ToString(minTotalDuration);
+			this.lblMaxTotalBulkDurationValue.Text = Convert.ToString(maxTotalDuration);
 		}
 		
 		private void btnBulkActivitiesClearAll_Click(object sender, EventArgs e)
@@ -364,54 +349,45 @@ namespace SyntheticDataGenerator
 				MessageBox.Show("Please select some activities to put in the list.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			DateTime value = this.dateTimePickerEnd.Value;
-			if (this.dateTimePickerStart.Value > value)
+			if (this.dateTimePickerStart.Value > this.dateTimePickerEnd.Value)
 			{
 				MessageBox.Show("Start time is later than end time. Please select different time values.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			string text = this.listViewBulkActivitiesList.Items[0].SubItems[0].Text + " " + this.listViewBulkActivitiesList.Items[0].SubItems[1].Text;
+			string activities = this.listViewBulkActivitiesList.Items[0].SubItems[0].Text + " " + this.listViewBulkActivitiesList.Items[0].SubItems[1].Text;
 			if (this.listViewBulkActivitiesList.Items.Count > 1)
 			{
-				int num = 1;
+				int i = 1;
 				if (1 < this.listViewBulkActivitiesList.Items.Count)
 				{
 					do
 					{
-						text = string.Concat(new string[]
+						activities = string.Concat(new string[]
 						{
-							text,
+							activities,
 							" ",
-							this.listViewBulkActivitiesList.Items[num].SubItems[0].Text,
+							this.listViewBulkActivitiesList.Items[i].SubItems[0].Text,
 							" ",
-							this.listViewBulkActivitiesList.Items[num].SubItems[1].Text
+							this.listViewBulkActivitiesList.Items[i].SubItems[1].Text
 						});
-						num++;
+						i++;
 					}
-					while (num < this.listViewBulkActivitiesList.Items.Count);
+					while (i < this.listViewBulkActivitiesList.Items.Count);
 				}
 			}
-			this.listViewListOfLists.Items.Add(text);
-			decimal value2 = this.numericUpDownBulkOmissionWeight.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value2));
+			this.listViewListOfLists.Items.Add(activities);
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownBulkOmissionWeight.Value));
 			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(this.dateTimePickerStart.Value.ToString());
 			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(this.dateTimePickerEnd.Value.ToString());
-			decimal value3 = this.numericUpDownBulkIntervalLow.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value3));
-			decimal value4 = this.numericUpDownBulkIntervalHigh.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value4));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownBulkIntervalLow.Value));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownBulkIntervalHigh.Value));
 			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(this.lblMinTotalBulkDurationValue.Text);
 			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(this.lblMaxTotalBulkDurationValue.Text);
-			decimal value5 = this.numericUpDownShuffleGroup1.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value5));
-			decimal value6 = this.numericUpDownShuffleGroup2.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value6));
-			decimal value7 = this.numericUpDownShuffleGroup3.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value7));
-			decimal value8 = this.numericUpDownShuffleGroup4.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value8));
-			decimal value9 = this.numericUpDownShuffleGroup5.Value;
-			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(value9));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownShuffleGroup1.Value));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownShuffleGroup2.Value));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownShuffleGroup3.Value));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownShuffleGroup4.Value));
+			this.listViewListOfLists.Items[this.listViewListOfLists.Items.Count - 1].SubItems.Add(Convert.ToString(this.numericUpDownShuffleGroup5.Value));
 			this.groupBoxListOfLists.Focus();
 		}
 		
@@ -430,30 +406,29 @@ namespace SyntheticDataGenerator
 		
 		private void btnDeleteSelectedListFromList_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
 			if (this.listViewListOfLists.Items.Count == 0)
 			{
 				MessageBox.Show("The list is empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			int num = 0;
-			int num2 = 0;
+			int anyRemoved = 0;
+			int i = 0;
 			if (0 < this.listViewListOfLists.Items.Count)
 			{
 				do
 				{
-					if (this.listViewListOfLists.Items[num2].Selected == flag)
+					if (this.listViewListOfLists.Items[i].Selected)
 					{
-						this.listViewListOfLists.Items[num2].Remove();
-						num = 1;
+						this.listViewListOfLists.Items[i].Remove();
+						anyRemoved = 1;
 					}
 					else
 					{
-						num2++;
+						i++;
 					}
 				}
-				while (num2 < this.listViewListOfLists.Items.Count);
-				if (num != 0)
+				while (i < this.listViewListOfLists.Items.Count);
+				if (anyRemoved != 0)
 				{
 					return;
 				}
@@ -463,16 +438,16 @@ namespace SyntheticDataGenerator
 		
 		private void lblMinTotalBulkDurationValue_MouseHover(object sender, EventArgs e)
 		{
-			int num = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) / 60;
-			int num2 = num / 60;
-			this.toolTipGeneralPurpose.SetToolTip(this.lblMinTotalBulkDurationValue, Convert.ToString(num2) + "h " + Convert.ToString(num - num2 * 60) + "m");
+			int minutes = Convert.ToInt32(this.lblMinTotalBulkDurationValue.Text) / 60;
+			int hours = minutes / 60;
+			this.toolTipGeneralPurpose.SetToolTip(this.lblMinTotalBulkDurationValue, Convert.ToString(hours) + "h " + Convert.ToString(minutes - hours * 60) + "m");
 		}
 		
 		private void lblMaxTotalBulkDurationValue_MouseHover(object sender, EventArgs e)
 		{
-			int num = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) / 60;
-			int num2 = num / 60;
-			this.toolTipGeneralPurpose.SetToolTip(this.lblMaxTotalBulkDurationValue, Convert.ToString(num2) + "h " + Convert.ToString(num - num2 * 60) + "m");
+			int minutes = Convert.ToInt32(this.lblMaxTotalBulkDurationValue.Text) / 60;
+			int hours = minutes / 60;
+			this.toolTipGeneralPurpose.SetToolTip(this.lblMaxTotalBulkDurationValue, Convert.ToString(hours) + "h " + Convert.ToString(minutes - hours * 60) + "m");
 		}
 		
 		private void numericUpDownSetNewMinActivityDuration_Enter(object sender, EventArgs e)
@@ -575,24 +550,23 @@ namespace SyntheticDataGenerator
 		
 		private void listViewImportants_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = true;
-			int num = 0;
-			string text = "";
+			int i = 0;
+			string observationName = "";
 			if (0 < this.listViewImportants.Items.Count)
 			{
 				do
 				{
-					if (this.listViewImportants.Items[num].Selected == flag)
+					if (this.listViewImportants.Items[i].Selected)
 					{
-						text = this.listViewImportants.Items[num].SubItems[0].Text;
+						observationName = this.listViewImportants.Items[i].SubItems[0].Text;
 					}
-					num++;
+					i++;
 				}
-				while (num < this.listViewImportants.Items.Count);
+				while (i < this.listViewImportants.Items.Count);
 			}
-			if (text != "")
+			if (observationName != "")
 			{
-				this.loadImportantsDetails(text);
+				this.loadImportantsDetails(observationName);
 			}
 		}
 		
@@ -602,34 +576,34 @@ namespace SyntheticDataGenerator
 			this.lblMinimumObservDurationNow.Visible = true;
 			this.lblMaximumObservDurationNow.Text = "(currently " + Convert.ToString(this.getObservationMaximumDuration(importantObservationName)) + ")";
 			this.lblMaximumObservDurationNow.Visible = true;
-			int num = 0;
+			int i = 0;
 			if (0 < this.listViewImportants.Items.Count)
 			{
 				do
 				{
-					if (this.listViewImportants.Items[num].SubItems[0].Text == importantObservationName)
+					if (this.listViewImportants.Items[i].SubItems[0].Text == importantObservationName)
 					{
-						this.listViewImportants.Items[num].Selected = true;
+						this.listViewImportants.Items[i].Selected = true;
 					}
-					num++;
+					i++;
 				}
-				while (num < this.listViewImportants.Items.Count);
+				while (i < this.listViewImportants.Items.Count);
 			}
 			this.setPointsToChart();
 		}
 		
 		private void deleteAllFilesFromDirectory(string folderDirectory)
 		{
-			int num = 0;
+			int i = 0;
 			string[] files = Directory.GetFiles(folderDirectory);
 			if (0 < files.Length)
 			{
 				do
 				{
-					File.Delete(files[num]);
-					num++;
+					File.Delete(files[i]);
+					i++;
 				}
-				while (num < files.Length);
+				while (i < files.Length);
 			}
 		}
 	}
