@@ -9,10 +9,6 @@ namespace SyntheticDataGenerator
     {
         private void btnSubmitNoiseChanges_Click(object sender, EventArgs e)
         {
-            // This flag is compared against Checked and Selected to test whether they are true.
-            bool UseRadioButton1 = true;
-            int ZeroValueAssign = 0;
-
             if (comboBoxChooseActivityToEdit.Text == "")
             {
                 MessageBox.Show("Please select an activity to edit", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -27,7 +23,7 @@ namespace SyntheticDataGenerator
                 noiseCategoryName = comboBoxChooseNoiseCategoryToEdit.Text;
 
                 // NOISE WEIGHT
-                if (radioButtonSetNoiseWeightForCategory.Checked == UseRadioButton1)
+                if (radioButtonSetNoiseWeightForCategory.Checked)
                 {
                     if (comboBoxChooseNoiseCategoryToEdit.Text != "")
                     {
@@ -110,7 +106,7 @@ namespace SyntheticDataGenerator
                             else
                             {
                                 MessageBox.Show("Please select a new value in range [0 - 100].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                                numericUpDownSetNoiseCategoryWeightValue.Value = ZeroValueAssign;
+                                numericUpDownSetNoiseCategoryWeightValue.Value = 0;
                                 return;
                             }
                         }
@@ -121,14 +117,14 @@ namespace SyntheticDataGenerator
                         return;
                     }
                 }
-                else if (radioButtonMoveNoiseObservationToImportants.Checked == UseRadioButton1)
+                else if (radioButtonMoveNoiseObservationToImportants.Checked)
                 {
                     // read selected noise observation name from observation listview - noiseObservationName
                     string noiseObservationName = "";
                     // If more than one item is selected, the last selected one wins.
                     for (i = 0; i < listViewNoiseObservationsOfCategory.Items.Count; i++)
                     {
-                        if (listViewNoiseObservationsOfCategory.Items[i].Selected == UseRadioButton1)
+                        if (listViewNoiseObservationsOfCategory.Items[i].Selected)
                         {
                             noiseObservationName = listViewNoiseObservationsOfCategory.Items[i].SubItems[0].Text;
                         }
@@ -220,7 +216,7 @@ namespace SyntheticDataGenerator
                 // and finally: refresh all data - only if everything has been edited successfully
                 lblNoiseCategoryWeightValue.Text = "0";
                 lblTotalNoiseCategoryWeightValue.Text = "0";
-                numericUpDownSetNoiseCategoryWeightValue.Value = ZeroValueAssign;
+                numericUpDownSetNoiseCategoryWeightValue.Value = 0;
                 comboBoxChooseNoiseCategoryToEdit.Items.Clear();
                 comboBoxChooseNoiseCategoryToEdit.Items.Add("object");
                 comboBoxChooseNoiseCategoryToEdit.Items.Add("location");
@@ -247,20 +243,20 @@ namespace SyntheticDataGenerator
 
             // New rows start at the current end of the list. This offset pairs the second query's
             // rows with the items added by the first query.
-            int VeryTopPositionOfListView = listViewImportants.Items.Count;
+            int firstNewRow = listViewImportants.Items.Count;
 
             sqLiteMyCommand.Parameters.Clear();
             sqLiteMyCommand.CommandText = "SELECT observationName FROM observations WHERE observationCategory = :observationCategory AND observationID IN (SELECT observationID FROM " + tableName + " WHERE isImportant = 1) ORDER BY observationID";
             sqLiteMyCommand.Parameters.AddWithValue("observationCategory", observationCategory);
             SQLiteDataReader myDataReader = sqLiteMyCommand.ExecuteReader();
 
-            int AddUpperStructureToListView = 0;
+            int addedRowCount = 0;
             if (myDataReader.Read())
             {
                 do
                 {
                     listViewImportants.Items.Add(Convert.ToString(myDataReader["observationName"]));
-                    AddUpperStructureToListView = AddUpperStructureToListView + 1;
+                    addedRowCount = addedRowCount + 1;
                 } while (myDataReader.Read());
             }
             myDataReader.Close();
@@ -271,10 +267,10 @@ namespace SyntheticDataGenerator
             sqLiteMyCommand.Parameters.AddWithValue("observationCategory", observationCategory);
             SQLiteDataReader MyDbReader = sqLiteMyCommand.ExecuteReader();
 
-            int HelpingVariable = VeryTopPositionOfListView + AddUpperStructureToListView;   // počátek Counteru a konce for cyklu
+            int endOfNewRows = firstNewRow + addedRowCount;   // počátek Counteru a konce for cyklu
             // Weights are matched to names by row position. Both queries are ordered by
             // observationID, so they return the same observations in the same order.
-            for (Counter = VeryTopPositionOfListView; Counter < HelpingVariable; Counter++)
+            for (Counter = firstNewRow; Counter < endOfNewRows; Counter++)
             {
                 MyDbReader.Read();
                 listViewImportants.Items[Counter].SubItems.Add(observationCategory);       // zas a znovu - tadá observationCategory, do které kategorie dané pozorování patří
@@ -432,7 +428,6 @@ namespace SyntheticDataGenerator
         private void fillBoxesFromDatabase()
         {
             // seznam Listview pro výběr pozorování
-            int ZeroValueAssign = 0;
             // Both lists are cleared first because readObservationsToBoxes appends, and the totals
             // rows are addressed by fixed indexes 0 to 3.
             listViewImportants.Items.Clear();
@@ -445,9 +440,9 @@ namespace SyntheticDataGenerator
             lblMaximumObservDurationNow.Visible = false;
             // The editors are reset to zero so that values from the previous activity do not stay
             // visible.
-            numericUpDownSetImportantWeightValue.Value = ZeroValueAssign;
-            numericUpDownObservationMinimumDuration.Value = ZeroValueAssign;
-            numericUpDownObservationMaximumDuration.Value = ZeroValueAssign;
+            numericUpDownSetImportantWeightValue.Value = 0;
+            numericUpDownObservationMinimumDuration.Value = 0;
+            numericUpDownObservationMaximumDuration.Value = 0;
 
             string ActivityObservationWeightsTable = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
 
@@ -670,8 +665,6 @@ namespace SyntheticDataGenerator
         /// </summary>
         private void setPointsToChart()
         {
-            bool UseRadioButton1 = true;
-
             chartTimeSegments.Series["Series1"].Points.Clear();
 
             string selectedObservation = "";
@@ -679,7 +672,7 @@ namespace SyntheticDataGenerator
 
             for (i = 0; i < listViewImportants.Items.Count; i++)
             {
-                if (listViewImportants.Items[i].Selected == UseRadioButton1)
+                if (listViewImportants.Items[i].Selected)
                 {
                     selectedObservation = listViewImportants.Items[i].SubItems[0].Text;
                 }
@@ -690,8 +683,7 @@ namespace SyntheticDataGenerator
             {
                     int TimeSegment1 = 0, TimeSegment2 = 0, TimeSegment3 = 0, TimeSegment4 = 0, TimeSegment5 = 0;
                     string ActivityObservationWeightsTable = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
-                    Color myColor = Color.DodgerBlue;
-                    chartTimeSegments.Series["Series1"].Color = myColor;
+                    chartTimeSegments.Series["Series1"].Color = Color.DodgerBlue;
 
                     sqLiteConnectionToMyDB.Open();
                     sqLiteMyCommand.Parameters.Clear();
