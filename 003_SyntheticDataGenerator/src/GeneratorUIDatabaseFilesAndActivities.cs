@@ -20,11 +20,9 @@ namespace SyntheticDataGenerator
         /// </summary>
         private void btnSubmitDBFileAction_Click(object sender, System.EventArgs e)
         {
-            bool isTrue = true;
-
             // This check is separate from the else-if chain below, so discarding runs on its own
             // and then the other options are still tested.
-            if (radioButtonDBDiscardChanges.Checked == isTrue)
+            if (radioButtonDBDiscardChanges.Checked)
             {
                 if (MessageBox.Show("Do you wish to discard all changes made during this session?", "Attention!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -37,7 +35,7 @@ namespace SyntheticDataGenerator
                 }
             }
 
-            if (radioButtonExportDB.Checked == isTrue)
+            if (radioButtonExportDB.Checked)
             {
                 // The file name is cleared so an earlier export name is never offered again.
                 saveFileDialogOutputDatabase.FileName = "";  //Start with an empty filename every time
@@ -50,7 +48,7 @@ namespace SyntheticDataGenerator
                     {
                         // File.Copy without the overwrite flag throws when the target exists, so
                         // an existing target is deleted first.
-                        if (System.IO.File.Exists(fileSave) == isTrue)
+                        if (System.IO.File.Exists(fileSave))
                         {
                             System.IO.File.Delete(fileSave);
                         }
@@ -63,7 +61,7 @@ namespace SyntheticDataGenerator
                     }
                 }
             }
-            else if (radioButtonImportDB.Checked == isTrue)
+            else if (radioButtonImportDB.Checked)
             {
                 if (textBoxImportDBFileName.Text == "")
                 {
@@ -89,7 +87,7 @@ namespace SyntheticDataGenerator
                     textBoxImportDBFileName.Text = "";
                 }
             }
-            else if (radioButtonMakeDBValuesDefault.Checked == isTrue)
+            else if (radioButtonMakeDBValuesDefault.Checked)
             {
                 if (MessageBox.Show("Current values will become default for every \nfuture use of Synthetic Data Generator. \nAre you sure?", "Attention!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -100,7 +98,7 @@ namespace SyntheticDataGenerator
                     MessageBox.Show("Default database file was successfully set.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
-            else if (radioButtonRestoreInitialDatabase.Checked == isTrue)
+            else if (radioButtonRestoreInitialDatabase.Checked)
             {
                 if (MessageBox.Show("Do you wish to restore the initial database that \nwas distributed with Synthetic Observation Generator?", "Attention!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -114,7 +112,7 @@ namespace SyntheticDataGenerator
                     loadFirstActivityOfNewlyImportedDB();
                 }
             }
-            else if (radioButtonLoadEmptyDB.Checked == isTrue)
+            else if (radioButtonLoadEmptyDB.Checked)
             {
                 if (MessageBox.Show("Do you wish to load an empty database?\nAll changes made to the current database will be discarded", "Attention!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
@@ -184,11 +182,9 @@ namespace SyntheticDataGenerator
         /// </summary>
         private void btnSubmitSubactivityChanges_Click(object sender, System.EventArgs e)
         {
-            bool isTrue = true;
             // 100 is both the maximum total of the subactivity weights and the hundredths scale
             // used for storage.
-            const int worktowardsoneeConstant = 100;
-            const int zeroConstant = 0;
+            const int maximumTotalWeight = 100;
 
             if (comboBoxChooseActivityToEdit.Text == "")
             {
@@ -196,13 +192,13 @@ namespace SyntheticDataGenerator
             }
             else
             {
-                if (radioButtonChangeSubactivityWeight.Checked == isTrue)
+                if (radioButtonChangeSubactivityWeight.Checked)
                 {
                     string selectedSubactivity = "";
                     for (int i = 0; i < listViewSubactivities.Items.Count; ++i)
                     {
                         // When several rows are selected, the last selected one is used.
-                        if (listViewSubactivities.Items[i].Selected == isTrue)
+                        if (listViewSubactivities.Items[i].Selected)
                         {
                             selectedSubactivity = listViewSubactivities.Items[i].SubItems[0].Text;
                         }
@@ -229,13 +225,12 @@ namespace SyntheticDataGenerator
                         // 100 minus the other subactivities' share. For example, with a total of
                         // 80 of which the selected one holds 30, the others use 50 and the new
                         // weight may be at most 50.
-                        double maximumPossibleValueForSelectedSubActivity = zeroConstant + worktowardsoneeConstant - ((Convert.ToDouble(lblSubactivitiesTotalWeightValue.Text) - oldWeightOfselectedSubActivity));
+                        double maximumPossibleValueForSelectedSubActivity = maximumTotalWeight - (Convert.ToDouble(lblSubactivitiesTotalWeightValue.Text) - oldWeightOfselectedSubActivity);
 
                         if (newWeight > maximumPossibleValueForSelectedSubActivity)
                         {
                             MessageBox.Show("Please select a new value in range [0 - " + Convert.ToString(maximumPossibleValueForSelectedSubActivity) + "].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                            Decimal newNumericUpDownNulblSubactivitiesTotalWeightValueValue = Convert.ToDecimal(maximumPossibleValueForSelectedSubActivity);
-                            numericUpDownSubactivityWeight.Value = (newNumericUpDownNulblSubactivitiesTotalWeightValueValue);
+                            numericUpDownSubactivityWeight.Value = Convert.ToDecimal(maximumPossibleValueForSelectedSubActivity);
                         }
                         else
                         {
@@ -245,7 +240,7 @@ namespace SyntheticDataGenerator
                             // by 100.00. For example, 23.21 becomes 2321 and is stored as
                             // 2321/100.00 = 23.21. Convert.ToInt16 caps the scaled value at 32767,
                             // and the cap above keeps the input well under that.
-                            decimal newSubActivityWeight = numericUpDownSubactivityWeight.Value * worktowardsoneeConstant; //So actually it should be i.e. value=23,21=>2321; //weight = number is 2321/100.0
+                            decimal newSubActivityWeight = numericUpDownSubactivityWeight.Value * maximumTotalWeight; //So actually it should be i.e. value=23,21=>2321; //weight = number is 2321/100.0
                             sqLiteMyCommand.CommandText = "UPDATE " + tableName + " SET appearAsSubActivity = " + Convert.ToString(Convert.ToInt16(newSubActivityWeight)) + "/100.00 WHERE activityID IN(SELECT activityID FROM activities WHERE activityName = :activityName)";
                             sqLiteMyCommand.Parameters.Clear();
                             sqLiteMyCommand.Parameters.AddWithValue("activityName", selectedSubactivity);
@@ -255,7 +250,7 @@ namespace SyntheticDataGenerator
                             MessageBox.Show("New weight for subactivity " + selectedSubactivity + " was successfully set and submitted to database.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                             // The input is reset to 0 after a successful update.
-                            numericUpDownSubactivityWeight.Value = zeroConstant;
+                            numericUpDownSubactivityWeight.Value = 0;
                             fillSubActivitiesListView(comboBoxChooseActivityToEdit.Text);
 
                             //Keep the same selection so the user sees it's weight changed
@@ -271,7 +266,7 @@ namespace SyntheticDataGenerator
                         }
                     }
                 }
-                else if (radioButtonSetNumberOfMaxSubactivities.Checked == isTrue)
+                else if (radioButtonSetNumberOfMaxSubactivities.Checked)
                 {
                     sqLiteConnectionToMyDB.Open();
                     decimal newMaxNumberOfSubactivities = numericUpDownNumberOfMaxSubactivities.Value;
@@ -533,14 +528,12 @@ namespace SyntheticDataGenerator
 
         private void btnAddNewActivity_Click(object sender, System.EventArgs e)
         {
-            bool isTrue = true;
-            const int zeroConstant = 0;
 
             if (textBoxNewActivityName.Text == "")
             {
                 MessageBox.Show("Please select a name for the new activity", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if(comboBoxNewActivityInheritFrom.Text == "" && radioButtonNewActivityInheritValues.Checked == isTrue)
+            else if(comboBoxNewActivityInheritFrom.Text == "" && radioButtonNewActivityInheritValues.Checked)
             {
                 MessageBox.Show("Please select an activity to inherit initial values.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -550,8 +543,8 @@ namespace SyntheticDataGenerator
                 sqLiteMyCommand.CommandText = "SELECT activityID, activityName FROM activities";
                 sqLiteConnectionToMyDB.Open();
                 SQLiteDataReader sqLiteReader = sqLiteMyCommand.ExecuteReader();
-                int isAlreadyInUse = zeroConstant;
-                int maxActivityId = zeroConstant;
+                int isAlreadyInUse = 0;
+                int maxActivityId = 0;
 
                 if (sqLiteReader.Read())
                 {
@@ -586,8 +579,8 @@ namespace SyntheticDataGenerator
                 {
                     MessageBox.Show("Cannot set a minimum duration higher than the maximum duration.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     // Both durations are reset to 0 after an invalid pair is entered.
-                    numericUpDownNewActivityMinTime.Value = zeroConstant;
-                    numericUpDownNewActivityMaxTime.Value = zeroConstant;
+                    numericUpDownNewActivityMinTime.Value = 0;
+                    numericUpDownNewActivityMaxTime.Value = 0;
                 }
                 else
                 {
@@ -609,28 +602,28 @@ namespace SyntheticDataGenerator
 #region insert
 
                     sqLiteConnectionToMyDB.Open();
-                    string apostropheComma = "\", ";
+                    string quoteComma = "\", ";
                     // The values follow the column order of activities: ID, name, minimum and
                     // maximum duration, a fixed 5, the two table names, and the maximum number of
                     // subactivities.
                     sqLiteMyCommand.CommandText = "INSERT INTO activities VALUES (" + newActivityID +
-                    ", \"" + newActivityName + apostropheComma + 
+                    ", \"" + newActivityName + quoteComma + 
                     newMinDuration + ", " + 
                     newMaxDuration + ", 5, \"" + 
-                    tableNameObservationWeights + "\", \"" + tableNameSubActivityWeights + apostropheComma + 
+                    tableNameObservationWeights + "\", \"" + tableNameSubActivityWeights + quoteComma + 
                     newMaxNumberOfSubActivities + ")";
                     
                     sqLiteMyCommand.ExecuteNonQuery();
                     sqLiteConnectionToMyDB.Close();
 
                     sqLiteConnectionToMyDB.Open();
-                    if (radioButtonNewActivityInheritValues.Checked == isTrue)
+                    if (radioButtonNewActivityInheritValues.Checked)
                     {
                         // The new tables are copies of the source activity's tables, or of the
                         // emptyActivity template tables, so they have the same columns.
                         sqLiteMyCommand.CommandText = "CREATE TABLE " + tableNameObservationWeights + " AS SELECT * FROM " + inheritFrom_ObservationWeightsTable;
                     }
-                    else if (radioButtonNewActivityEmpty.Checked == isTrue)
+                    else if (radioButtonNewActivityEmpty.Checked)
                     {
                         sqLiteMyCommand.CommandText = "CREATE TABLE " + tableNameObservationWeights + " AS SELECT * FROM emptyActivityObservationWeights";
                     }
@@ -638,11 +631,11 @@ namespace SyntheticDataGenerator
                     sqLiteConnectionToMyDB.Close();
 
                     sqLiteConnectionToMyDB.Open();
-                    if (radioButtonNewActivityInheritValues.Checked == isTrue)
+                    if (radioButtonNewActivityInheritValues.Checked)
                     {
                         sqLiteMyCommand.CommandText = "CREATE TABLE " + tableNameSubActivityWeights + " AS SELECT * FROM " + inheritFrom_SubActivityWeightsTable;
                     }
-                    else if(radioButtonNewActivityEmpty.Checked == isTrue)
+                    else if(radioButtonNewActivityEmpty.Checked)
                     {
                         sqLiteMyCommand.CommandText = "CREATE TABLE " + tableNameSubActivityWeights + " AS SELECT * FROM emptyActivitySubActivityWeights";
                     }
