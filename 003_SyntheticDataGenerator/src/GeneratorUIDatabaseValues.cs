@@ -15,7 +15,7 @@ namespace SyntheticDataGenerator
             }
             else
             {
-                int i, k, noiseSum, noiseCategory;
+                int i, k;
                 string noiseCategoryName;
                 int j;
                 string observationWeightsTableName = getActivityObservationWeightsTableName(comboBoxChooseActivityToEdit.Text);
