@@ -478,14 +478,14 @@ namespace SyntheticDataGenerator
 
         private void dropActivityTables(string activityName)
         {
-            string tableNameActivityWeightsTable, tableNameSubActivityWeightsTable;
+            string tableNameObservationWeights, tableNameSubActivityWeights;
 
-            tableNameActivityWeightsTable = (activityName + "ObservationWeights");
-            tableNameSubActivityWeightsTable = (activityName + "SubActivityWeights");
+            tableNameObservationWeights = activityName + "ObservationWeights";
+            tableNameSubActivityWeights = activityName + "SubActivityWeights";
             sqLiteConnectionToMyDB.Open();
-            sqLiteMyCommand.CommandText = "DROP TABLE " + tableNameActivityWeightsTable;
+            sqLiteMyCommand.CommandText = "DROP TABLE " + tableNameObservationWeights;
             sqLiteMyCommand.ExecuteNonQuery();
-            sqLiteMyCommand.CommandText = "DROP TABLE " + tableNameSubActivityWeightsTable;
+            sqLiteMyCommand.CommandText = "DROP TABLE " + tableNameSubActivityWeights;
             sqLiteMyCommand.ExecuteNonQuery();
             sqLiteConnectionToMyDB.Close();
         }

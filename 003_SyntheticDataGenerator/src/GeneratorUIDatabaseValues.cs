@@ -721,7 +721,6 @@ namespace SyntheticDataGenerator
         // get number of subactivities of activity 
         private int getNumberOfSubActivities(string activityName)
         {
-            string subActivitityWeightsTableName = getActivitySubActivityWeightsTableName(activityName);
             sqLiteMyCommand.Parameters.Clear();
             sqLiteMyCommand.CommandText = "SELECT numberOfSubActivities FROM activities WHERE activityName = :activityName";
             sqLiteMyCommand.Parameters.AddWithValue("activityName", activityName);
